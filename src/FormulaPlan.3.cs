@@ -1,7 +1,6 @@
 using DSkin.Controls;
 using DSkin.DirectUI;
 using DSkin.Forms;
-using FormulaPlan.Forms.Functional.QQSend;
 using RestSharp;
 using System;
 using System.Collections.Generic;

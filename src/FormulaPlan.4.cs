@@ -5,7 +5,6 @@ using RestSharp;
 using System.Linq.Expressions;
 using System.Threading;
 using System.Data.OleDb;
-using FormulaPlan.Models;
 using System.Windows.Forms;
 using System.Net;
 using Newtonsoft.Json.Linq;
@@ -15,7 +14,6 @@ namespace FormulaPlan.Pages
 {
     public partial class FormulaPlan : DSkinUserControl
     {
-        public delegate bool CountDownHandler();
         private void ff(IRestResponse response)
         {
             if (response.StatusCode == HttpStatusCode.OK)

@@ -11,10 +11,8 @@ namespace FormulaPlan.Pages
 {
     public partial class MaxPlan : DSkin.Controls.DSkinUserControl
     {
-        private bool isUpdat;
         public delegate bool CountDownHandler();
 
-        private string platyType;
         private void GetkaijiangResult(IRestResponse response)
         {
             if (response.StatusCode == HttpStatusCode.OK)

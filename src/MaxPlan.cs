@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Collections.Generic;
 using System.Threading;
 using DSkin.Forms;
-using DSkin.Win32;
 using RestSharp;
 using Newtonsoft.Json;
 using System.Net.Cache;

@@ -1,11 +1,5 @@
-using Valrorel;
-using Valrorel.Model.Msgid;
-using Valrorel.OP;
 using DSkin.Controls;
-using FormulaPlan.Helper;
-using FormulaPlan.Model;
 using FormulaPlan.Properties;
-using FormulaPlan.Widget;
 using Newtonsoft.Json;
 using RestSharp;
 using System;

@@ -2,11 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ExtenNum;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using FormulaPlan.PublicCS;
-using UIAutomationCommon;
 
 namespace FormulaPlan.Pages
 {

@@ -14,7 +14,7 @@ namespace FormulaPlan.Pages
         /// </summary>
         private void InitializeComponentPart8()
         {
-            ComponentResourceManager manager = new ComponentResourceManager(typeof(FormulaPlan.Pages.PK10_四星缩水));
+            ComponentResourceManager manager = new ComponentResourceManager(typeof(global::FormulaPlan.Pages.PK10_四星缩水));
             ((Control)this.dSkinGroupBox11).Controls.Add(this.btn012PC2212);
             ((Control)this.dSkinGroupBox11).Controls.Add(this.btn012PC2220);
             ((Control)this.dSkinGroupBox11).Controls.Add(this.btn012PC2221);

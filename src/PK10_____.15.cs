@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Timers;
 using DSkin.Controls;
 using DSkin;
-using Actions;
 using DSkin.DirectUI;
 namespace FormulaPlan.Pages
 {

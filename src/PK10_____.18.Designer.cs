@@ -1,16 +1,7 @@
 using DSkin;
 using DSkin.Controls;
 using DSkin.DirectUI;
-using FormulaPlan.Common;
-using FormulaPlan.Common.Bet;
-using FormulaPlan.Common.Log;
-using FormulaPlan.Control;
-using FormulaPlan.Data;
-using FormulaPlan.Data.Bet;
-using FormulaPlan.Data.Bet.BetData4Star;
-using FormulaPlan.Data.Bet.BetFormula;
 using Newtonsoft.Json;
-using BRINENOR.Common;
 using System;
 using System.ComponentModel;
 using System.Drawing;

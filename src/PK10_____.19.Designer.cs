@@ -1,4 +1,3 @@
-using Common.UI;
 using DSkin.Controls;
 using System;
 using System.Drawing;

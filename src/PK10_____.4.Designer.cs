@@ -17,7 +17,7 @@ namespace FormulaPlan.Pages
         // Methods
         private void InitializeComponentPart6()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormulaPlan.Pages.PK10_三星缩水));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(global::FormulaPlan.Pages.PK10_三星缩水));
             // 
             // btn6DMZ1
             // 

@@ -10,7 +10,7 @@ namespace FormulaPlan.Pages
     {
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormulaPlan.Pages.PK10_五星缩水));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(global::FormulaPlan.Pages.PK10_五星缩水));
             this.dSkinGroupBox10 = new DSkin.Controls.DSkinGroupBox();
             this.controlHost1 = new DSkin.Controls.ControlHost();
             this.txtCodes = new DSkin.Controls.DSkinChatRichTextBox();

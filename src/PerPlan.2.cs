@@ -1,10 +1,5 @@
 using DSkin.Controls;
 using DSkin.DirectUI;
-using FormulaPlan.CaiZhongPK;
-using FormulaPlan.CaiZhongSSC;
-using FormulaPlan.CaiZhongXY;
-using FormulaPlan.Formula;
-using FormulaPlan.Pojo;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -459,14 +459,5 @@ namespace FormulaPlan.Pages
             }
         }
 
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -28,7 +28,7 @@ namespace FormulaPlan.Pages
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormulaPlan.Pages.PerPlan));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(global::FormulaPlan.Pages.PerPlan));
             this.dSkinLabeleExpect = new DSkin.Controls.DSkinLabel();
             this.labCaiZhongName = new DSkin.Controls.DSkinLabel();
             this.labShapeHs = new DSkin.Controls.DSkinLabel();

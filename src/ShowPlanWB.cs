@@ -233,7 +233,7 @@ namespace FormulaPlan.Pages
 
 		private void InitializeComponent()
 		{
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormulaPlan.Pages.ShowPlanWB));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(global::FormulaPlan.Pages.ShowPlanWB));
 			this.rb4 = new DSkin.Controls.DSkinRadioButton();
 			this.rb3 = new DSkin.Controls.DSkinRadioButton();
 			this.rb2 = new DSkin.Controls.DSkinRadioButton();
@@ -355,7 +355,7 @@ namespace FormulaPlan.Pages
 			this.dSkinButton2.HoverImage = null;
 			this.dSkinButton2.Location = new System.Drawing.Point(577, 499);
 			this.dSkinButton2.Name = "dSkinButton2";
-			this.dSkinButton2.NormalImage = FormulaPlan.Properties.Resources.lookCode;
+			this.dSkinButton2.NormalImage = global::FormulaPlan.Properties.Resources.lookCode;
 			this.dSkinButton2.PressColor = System.Drawing.Color.Empty;
 			this.dSkinButton2.PressedImage = null;
 			this.dSkinButton2.Radius = 10;
@@ -372,7 +372,7 @@ namespace FormulaPlan.Pages
 			this.dSkinButton1.HoverImage = null;
 			this.dSkinButton1.Location = new System.Drawing.Point(441, 499);
 			this.dSkinButton1.Name = "dSkinButton1";
-			this.dSkinButton1.NormalImage = FormulaPlan.Properties.Resources.lookCode;
+			this.dSkinButton1.NormalImage = global::FormulaPlan.Properties.Resources.lookCode;
 			this.dSkinButton1.PressColor = System.Drawing.Color.Empty;
 			this.dSkinButton1.PressedImage = null;
 			this.dSkinButton1.Radius = 10;
@@ -402,7 +402,7 @@ namespace FormulaPlan.Pages
 			this.刷新.HoverImage = null;
 			this.刷新.Location = new System.Drawing.Point(7, 499);
 			this.刷新.Name = "刷新";
-			this.刷新.NormalImage = FormulaPlan.Properties.Resources.lookCode;
+			this.刷新.NormalImage = global::FormulaPlan.Properties.Resources.lookCode;
 			this.刷新.PressColor = System.Drawing.Color.Empty;
 			this.刷新.PressedImage = null;
 			this.刷新.Radius = 10;
@@ -419,7 +419,7 @@ namespace FormulaPlan.Pages
 			this.dSkinButton3.HoverImage = null;
 			this.dSkinButton3.Location = new System.Drawing.Point(319, 499);
 			this.dSkinButton3.Name = "dSkinButton3";
-			this.dSkinButton3.NormalImage = FormulaPlan.Properties.Resources.lookCode;
+			this.dSkinButton3.NormalImage = global::FormulaPlan.Properties.Resources.lookCode;
 			this.dSkinButton3.PressColor = System.Drawing.Color.Empty;
 			this.dSkinButton3.PressedImage = null;
 			this.dSkinButton3.Radius = 10;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DSkin;
 using DSkin.Controls;
 using DSkin.DirectUI;
-using FormulaPlan.Class;
 using System.Web.Script.Serialization;
 
 namespace FormulaPlan.Pages

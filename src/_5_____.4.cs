@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using DSkin.Controls;
 using DSkin.DirectUI;
 using DSkin.Forms;
-using FormulaPlan.BLL;
-using FormulaPlan.M;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using RestSharp;

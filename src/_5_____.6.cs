@@ -1,9 +1,5 @@
 using DSkin.Controls;
-using DSkin.Diagnostics;
 using DSkin.DirectUI;
-using FormulaPlan.ControlLib;
-using FormulaPlan.Model;
-using FormulaPlan.Utillity;
 using System;
 using System.ComponentModel;
 using System.Drawing;

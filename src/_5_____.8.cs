@@ -1,5 +1,4 @@
 using DSkin.Controls;
-using FormulaPlan.Components;
 using RestSharp;
 using System;
 using System.Linq;

@@ -4,19 +4,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using DSkin;
 using DSkin.Controls;
-using DSkin.Win32;
-using DSkin.Common;
 using DSkin.DirectUI;
-using DSkin.Resources;
 using Newtonsoft.Json;
 using RestSharp.Deserializers;
-using Common;
-using static FormulaPlan.common.YLFX;
-using FormulaPlan.common;
 using System.Media;
 using RestSharp;
 using System.Windows.Automation;
-using UIControl;
 using FormulaPlan.Pages;
 
 namespace FormulaPlan.Pages

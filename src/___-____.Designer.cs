@@ -1,13 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using FormulaPlan.Dialog;
-using FormulaPlan.Operation;
-using FormulaPlan.Business;
-using FormulaPlan.Base;
 using System.Security.Cryptography;
-using FormulaPlan.Dialog.Account;
-using FormulaPlan.Dialog.Config;
 
 namespace FormulaPlan.Pages
 {

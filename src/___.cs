@@ -1,8 +1,4 @@
 using DSkin.Controls;
-using FormulaPlan.Data;
-using FormulaPlan.Data.zh_CN;
-using FormulaPlan.DAL;
-using FormulaPlan.Method;
 using FormulaPlan.Properties;
 using System;
 using System.Drawing;

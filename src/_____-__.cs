@@ -4,8 +4,6 @@ using System.Timers;
 using System.Windows.Forms;
 using DSkin.Controls;
 using DSkin.Forms;
-using FormulaHelper;
-using FormulaHelper.Model;
 using Brushes = System.Drawing.Brushes;
 
 namespace FormulaPlan.Pages

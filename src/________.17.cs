@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
 using DSkin.Controls;
-using FormulaPlan.Common;
-using FormulaPlan.Logger;
 using FormulaPlan.Pages;
 
 namespace FormulaPlan.Pages

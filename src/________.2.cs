@@ -2,13 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using QX_Frame.App.SuDuCaiCai;
-using QX_Frame.App.Stock;
-using QX_Frame.App.FCSSC;
 using DSkin.Controls;
-using LotteryMan;
-using QX_Frame.UI.Forms;
-using QX_Frame.Helper_DG;
 namespace FormulaPlan.Pages
 {
     public partial class 时时彩_三星缩水 : DSkin.Controls.DSkinUserControl

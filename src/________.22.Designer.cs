@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DSkin.Controls;
-using FormulaPlan.Classes;
-using InterceptKeys;
 using DSkin;
 using System.Media;
 using DSkin.DirectUI;
@@ -139,7 +137,7 @@ namespace FormulaPlan.Pages
             // lbMesaage
             // 
             this.lbMesaage.AutoSize = false;
-            this.lbMesaage.BackgroundImage = FormulaPlan.Properties.Resources.zjdd;
+            this.lbMesaage.BackgroundImage = global::FormulaPlan.Properties.Resources.zjdd;
             this.lbMesaage.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lbMesaage.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.lbMesaage.ForeColor = System.Drawing.Color.White;

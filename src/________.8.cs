@@ -1,5 +1,4 @@
 using DSkin.Controls;
-using Formula;
 using Newtonsoft.Json;
 using RestSharp;
 using System;
