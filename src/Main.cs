@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+using DSkin.Controls;
+using DSkin.Forms;
+
+namespace FormulaPlan
+{
+    /// <summary>
+    /// The main window: one tab a page. A page is built when its tab is chosen and torn down with
+    /// Controls.Clear() when the user leaves it, so its own ControlRemoved handler saves its
+    /// selection and stops its timer.
+    /// </summary>
+    public partial class Main : DSkinForm
+    {
+        public static Main MainForm;
+
+        private readonly DSkinTabControl tabPages = new DSkinTabControl();
+        private readonly Dictionary<TabPage, Func<Control>> pageMakers = new Dictionary<TabPage, Func<Control>>();
+
+        public Main()
+        {
+            MainForm = this;
+            GetVarbles.CaiZhongList = JsonHelper.JsonDeserialize<List<CaiZhong>>(File.ReadAllText(
+                Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CaiZhongList.json"), Encoding.UTF8));
+            Text = "计划";
+            ClientSize = new Size(1190, 660);
+            StartPosition = FormStartPosition.CenterScreen;
+            tabPages.Dock = DockStyle.Fill;
+            tabPages.Deselecting += (s, e) => ClosePage(e.TabPage);
+            tabPages.Selected += (s, e) => OpenPage(e.TabPage);
+            Controls.Add(tabPages);
+            if (tabPages.TabPages.Count > 0)
+            {
+                OpenPage(tabPages.TabPages[0]);
+            }
+        }
+
+        /// <summary>The navigation; each tab holds its page while it is open.</summary>
+        public DSkinTabControl Pages
+        {
+            get { return tabPages; }
+        }
+
+        private void AddPage(string title, Func<Control> makePage)
+        {
+            var tab = new DSkinTabPage { Text = title, AutoScroll = true };
+            pageMakers.Add(tab, makePage);
+            tabPages.TabPages.Add(tab);
+        }
+
+        private void OpenPage(TabPage tab)
+        {
+            if (tab != null && tab.Controls.Count == 0)
+            {
+                Control page = pageMakers[tab]();
+                tab.Controls.Add(page);
+            }
+        }
+
+        private void ClosePage(TabPage tab)
+        {
+            if (tab == null)
+            {
+                return;
+            }
+            foreach (Control page in tab.Controls)
+            {
+                page.Controls.Clear();
+            }
+            while (tab.Controls.Count > 0)
+            {
+                tab.Controls[0].Dispose();
+            }
+        }
+    }
+}
