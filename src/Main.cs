@@ -29,6 +29,7 @@ namespace FormulaPlan
             Text = "计划";
             ClientSize = new Size(1190, 660);
             StartPosition = FormStartPosition.CenterScreen;
+            // The pages, in the order of their tabs.
             tabPages.Dock = DockStyle.Fill;
             tabPages.Deselecting += (s, e) => ClosePage(e.TabPage);
             tabPages.Selected += (s, e) => OpenPage(e.TabPage);
@@ -37,12 +38,6 @@ namespace FormulaPlan
             {
                 OpenPage(tabPages.TabPages[0]);
             }
-        }
-
-        /// <summary>The navigation; each tab holds its page while it is open.</summary>
-        public DSkinTabControl Pages
-        {
-            get { return tabPages; }
         }
 
         private void AddPage(string title, Func<Control> makePage)

@@ -20,6 +20,7 @@ namespace DSkin.Controls
 
     public class DSkinUserControl : UserControl
     {
+        public DuiBackgroundRender DuiBackgroundRender { get; } = new DuiBackgroundRender();
     }
 
     public class DSkinButton : Button

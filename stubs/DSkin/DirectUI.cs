@@ -23,6 +23,7 @@ namespace DSkin.DirectUI
     public class DuiBackgroundRender
     {
         public Color BorderColor { get; set; }
+        public int BorderWidth { get; set; }
         public int Radius { get; set; }
         public bool RenderBorders { get; set; }
     }

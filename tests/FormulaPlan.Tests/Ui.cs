@@ -1,0 +1,72 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DSkin.Controls;
+using NUnit.Framework;
+
+[assembly: Apartment(ApartmentState.STA)]
+
+namespace FormulaPlan.Tests
+{
+    /// <summary>Drives the program's windows as a user would: open Main, choose a tab, click.</summary>
+    public static class Ui
+    {
+        /// <summary>Starts the main window as Program does and shows it.</summary>
+        public static Main StartMain()
+        {
+            var main = new Main();
+            main.Show();
+            Application.DoEvents();
+            return main;
+        }
+
+        public static DSkinTabControl Navigation(Main main)
+        {
+            return main.Controls.OfType<DSkinTabControl>().Single();
+        }
+
+        /// <summary>Chooses the tab titled title and returns the page it holds.</summary>
+        public static T OpenPage<T>(Main main, string title) where T : Control
+        {
+            var tabs = Navigation(main);
+            tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().Single(t => t.Text == title);
+            Application.DoEvents();
+            return tabs.SelectedTab.Controls.OfType<T>().Single();
+        }
+
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true).Single();
+        }
+
+        public static void Click(Control root, string name)
+        {
+            Find<Button>(root, name).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Pumps the message loop until done() holds, or fails after the timeout.</summary>
+        public static void WaitFor(Func<bool> done, int milliseconds = 10000)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done())
+            {
+                if (watch.ElapsedMilliseconds > milliseconds)
+                {
+                    Assert.Fail("timed out");
+                }
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>Reads a private field of a page.</summary>
+        public static object Field(object page, string name)
+        {
+            return page.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(page);
+        }
+    }
+}
