@@ -366,6 +366,7 @@ namespace FormulaPlan.Pages
                 Font = new Font("微软雅黑", 16F, GraphicsUnit.Pixel),
                 Text = name,
                 Tag = item,
+                Value = item.Id,
                 ForeColor = Color.Red,
                 Cursor = Cursors.Hand,
                 HoverColor = Color.PowderBlue,

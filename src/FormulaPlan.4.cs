@@ -39,6 +39,7 @@ namespace FormulaPlan.Pages
                                 opencode = result.opencode;
                                 // Seconds left until the next draw, e.g. 0*3600 + 1*60 + 30 = 90.
                                 processCount = new ProcessCount(ts.Hours * 3600 + ts.Minutes * 60 + ts.Seconds);
+                                processCount.GSID = GsId;
                                 CountDown += processCount.ProcessCountDown;
                                 // Cleared so later responses neither restart the countdown nor
                                 // attach another handler.

@@ -315,7 +315,7 @@ namespace FormulaPlan.Pages
                             // timing drive the labels.
                             ReadCode model = readCodeList[0];
 
-                            expect = model.expect;
+                            expect = model.Expect;
 
                             // Minutes and Seconds are TimeSpan components, so hours are dropped
                             // and both go negative once PK10Time has passed. For a draw 2 min 5 s
@@ -328,30 +328,30 @@ namespace FormulaPlan.Pages
                             // may run off the UI thread.
                             this.Invoke(new MethodInvoker(() =>
                             {
-                                labzjcs.Text = "--";
+                                dSkinTxtTime.Text = "--";
                                 if (Minute < 1)
                                 {
                                     // Under one minute the label shows the server-supplied PK10Sec
                                     // instead of the locally computed seconds.
-                                    labzjcs.Text = Minute + ":" + model.PK10Sec;
+                                    dSkinTxtTime.Text = Minute + ":" + model.PK10Sec;
                                 }
                                 else
                                 {
-                                    labzjcs.Text = Minute + ":" + Second;
+                                    dSkinTxtTime.Text = Minute + ":" + Second;
                                 }
                             }));
                         }
 
 
-                        IList<ReadCode> ParList = readCodeList.Where(t => t.expect != LastPlanCodes).ToList();
+                        IList<ReadCode> ParList = readCodeList.Where(t => t.Expect != LastPlanCodes).ToList();
                         if (ParList != null && ParList.Count > 0)
                         {
                             string tmpParList = "";
                             string tmpParList2 = "";
                             foreach (ReadCode p in ParList)
                             {
-                                tmpParList += p.opencode;
-                                tmpParList2 += p.expect;
+                                tmpParList += p.OpenCode;
+                                tmpParList2 += p.Expect;
                             }
                             // LastPlanCodes becomes all open codes followed by all expects. For
                             // example, codes "12" and "34" with expects "001" and "002" give
@@ -362,9 +362,11 @@ namespace FormulaPlan.Pages
                             }
                         }
 
-                        // GsId is refreshed from processCount before the plan items are
-                        // recoloured.
-                        GsId = processCount.GSID;
+                        // ff shows the draw and starts the countdown (processCount). GsId is
+                        // refreshed from processCount before the plan items are recoloured.
+                        ff(response);
+                        if (processCount != null)
+                            GsId = processCount.GSID;
                         for (int i = 0; i < listboxPlans.Items.Count; i++)
                         {
                             DSkin.Controls.DSkinItem item = listboxPlans.Items[i];

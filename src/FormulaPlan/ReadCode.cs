@@ -5,7 +5,7 @@ namespace FormulaPlan
     /// <summary>
     /// One draw: the issue number, the opening code and per-position tail digits.
     /// </summary>
-    public class ReadCode
+    public partial class ReadCode
     {
         public ReadCode()
         {

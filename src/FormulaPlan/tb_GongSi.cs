@@ -6,5 +6,12 @@ namespace FormulaPlan
         public int Id { get; set; }
         public decimal Rate { get; set; }
         public int ShowNum { get; set; }
+
+        /// <summary>The two places of the last draw whose 和值 the plan starts from (0 = first ball).</summary>
+        public int WeiA { get; set; }
+        public int WeiB { get; set; }
+
+        /// <summary>The number added to those 和值.</summary>
+        public int Jia { get; set; }
     }
 }
