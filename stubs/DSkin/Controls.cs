@@ -20,7 +20,37 @@ namespace DSkin.Controls
 
     public class DSkinUserControl : UserControl
     {
+        private bool loaded;
+
+        /// <summary>
+        /// The window is made at once, on the thread that makes the page, so that replies to the
+        /// requests a page sends from its constructor are Invoked onto that thread.
+        /// </summary>
+        public DSkinUserControl()
+        {
+            CreateHandle();
+        }
+
         public DuiBackgroundRender DuiBackgroundRender { get; } = new DuiBackgroundRender();
+
+        /// <summary>Load is raised once the page is placed, as when its window is made then.</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            if (Parent != null && !loaded)
+            {
+                loaded = true;
+                base.OnLoad(e);
+            }
+        }
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (Created)
+            {
+                OnLoad(e);
+            }
+        }
     }
 
     public class DSkinButton : Button
@@ -55,6 +85,12 @@ namespace DSkin.Controls
 
     public class DSkinLabel : Label
     {
+        /// <summary>Sized to its text unless the screen says AutoSize = false, as in DSkin.</summary>
+        public DSkinLabel()
+        {
+            AutoSize = true;
+        }
+
         public Padding TextInnerPadding { get; set; }
     }
 
