@@ -63,6 +63,46 @@ namespace FormulaPlan.Tests
             }
         }
 
+        /// <summary>
+        /// Runs action, which shows a MessageBox, closes the box and returns its text (null when
+        /// no box opened).
+        /// </summary>
+        public static string MessageFrom(Action action)
+        {
+            string text = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"));
+                if (box != null)
+                {
+                    text = Descendants(box).Select(c => c.Text).Concat(new[] { box.Text, GetMessageField(box) })
+                        .Where(t => !string.IsNullOrEmpty(t)).Aggregate("", (a, b) => a + "\n" + b);
+                    box.Close();
+                }
+            };
+            timer.Start();
+            action();
+            Application.DoEvents();
+            timer.Dispose();
+            return text;
+        }
+
+        private static string GetMessageField(Form box)
+        {
+            var field = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            return field == null ? null : field.GetValue(box) as string;
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control root)
+        {
+            foreach (Control c in root.Controls)
+            {
+                yield return c;
+                foreach (var d in Descendants(c)) yield return d;
+            }
+        }
+
         /// <summary>Reads a private field of a page.</summary>
         public static object Field(object page, string name)
         {
