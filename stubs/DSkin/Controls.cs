@@ -9,7 +9,8 @@ using DSkin.DirectUI;
 
 namespace DSkin.Controls
 {
-    public class DSkinBaseControl : Control
+    /// <summary>The base of DSkin's drawn controls; here a label, which shows text and colours and takes clicks.</summary>
+    public class DSkinBaseControl : Label
     {
     }
 
@@ -23,9 +24,40 @@ namespace DSkin.Controls
         public DuiBackgroundRender DuiBackgroundRender { get; } = new DuiBackgroundRender();
     }
 
-    public class DSkinButton : Button
+    /// <summary>A DSkin button is a drawn label: it shows its BaseColor and raises Click.</summary>
+    public class DSkinButton : DSkinLabel, IButtonControl
     {
         private Color baseColor;
+
+        public DSkinButton()
+        {
+            BorderStyle = BorderStyle.FixedSingle;
+            TextAlign = ContentAlignment.MiddleCenter;
+        }
+
+        public DialogResult DialogResult { get; set; }
+
+        public void NotifyDefault(bool value)
+        {
+        }
+
+        public void PerformClick()
+        {
+            if (Enabled)
+            {
+                OnClick(EventArgs.Empty);
+            }
+        }
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            Form form = FindForm();
+            if (form != null && DialogResult != DialogResult.None)
+            {
+                form.DialogResult = DialogResult;
+            }
+        }
 
         /// <summary>The colour the user sees: the filter pages toggle it to mark a chosen value.</summary>
         public Color BaseColor
@@ -53,7 +85,7 @@ namespace DSkin.Controls
         public int TextPadding { get; set; }
     }
 
-    public class DSkinLabel : Label
+    public class DSkinLabel : DSkinBaseControl
     {
         public Padding TextInnerPadding { get; set; }
     }
@@ -95,11 +127,26 @@ namespace DSkin.Controls
 
     public class DSkinCheckBox : CheckBox
     {
+        public Color CheckFlagColor { get; set; }
+        public Color CheckFlagColorDisabled { get; set; }
+        public Color CheckRectBackColorDisabled { get; set; }
+        public Color CheckRectBackColorHighLight { get; set; }
+        public Color CheckRectBackColorNormal { get; set; }
+        public Color CheckRectBackColorPressed { get; set; }
+        public Color CheckRectColor { get; set; }
+        public Color CheckRectColorDisabled { get; set; }
+        public int CheckRectWidth { get; set; }
+        public int InnerPaddingWidth { get; set; }
+        public int InnerRectInflate { get; set; }
+        public int SpaceBetweenCheckMarkAndText { get; set; }
+        public Color TextColorDisabled { get; set; }
+        public TextRenderingHint TextRenderingHint { get; set; }
     }
 
     public class DSkinTextBox : TextBox
     {
         public bool BitmapCache { get; set; }
+        public Color BorderColor { get; set; }
         public Color TransparencyKey { get; set; }
         public Font WaterFont { get; set; }
         public string WaterText { get; set; }
@@ -118,6 +165,8 @@ namespace DSkin.Controls
     public class DSkinTabControl : TabControl
     {
         public bool BitmapCache { get; set; }
+        public Borders Borders { get; } = new Borders();
+        public Color DividingLineColor { get; set; }
         public Color[] HoverBackColors { get; set; }
         public Image ItemBackgroundImage { get; set; }
         public Image ItemBackgroundImageHover { get; set; }

@@ -44,7 +44,7 @@ namespace FormulaPlan.Tests
 
         public static void Click(Control root, string name)
         {
-            Find<Button>(root, name).PerformClick();
+            ((IButtonControl)Find<Control>(root, name)).PerformClick();
             Application.DoEvents();
         }
 
