@@ -1,11 +1,16 @@
+using System;
+using System.Configuration;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using NUnit.Framework;
 
 namespace FormulaPlan.Tests
 {
     /// <summary>
-    /// Hosts the API server stand-in for all tests on 127.0.0.1:18787, where the tests' App.config
-    /// points the program's ApiServerURL; its console (the sign-in codes) is kept in Console.
+    /// Hosts the API server stand-in for all tests on a free loopback port and points the
+    /// program's ApiServerURL setting (the tests' App.config) at it; its console (the sign-in
+    /// codes) is kept in Console.
     /// </summary>
     [SetUpFixture]
     public class ServerFixture
@@ -16,9 +21,19 @@ namespace FormulaPlan.Tests
         [OneTimeSetUp]
         public void StartServer()
         {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
             Server = new ApiServer.Server(Path.Combine(TestContext.CurrentContext.TestDirectory, "Data"));
             Server.Log = line => { lock (Console) Console.Add(line); };
-            Server.Start(18787);
+            Server.Start(port);
+            var config = ConfigurationManager.OpenMappedExeConfiguration(
+                new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile },
+                ConfigurationUserLevel.None);
+            config.AppSettings.Settings["ApiServerURL"].Value = "http://127.0.0.1:" + port + "/";
+            config.Save();
+            ConfigurationManager.RefreshSection("appSettings");
         }
 
         [OneTimeTearDown]
