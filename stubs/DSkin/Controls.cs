@@ -11,6 +11,19 @@ namespace DSkin.Controls
 {
     public class DSkinBaseControl : Control
     {
+        /// <summary>What (DSkinBaseControl)button gives: the button's own Cursor.</summary>
+        internal sealed class ButtonFace : DSkinBaseControl
+        {
+            private readonly DSkinButton button;
+
+            public ButtonFace(DSkinButton button) { this.button = button; }
+
+            public override Cursor Cursor
+            {
+                get { return button == null ? base.Cursor : button.Cursor; }
+                set { if (button == null) base.Cursor = value; else button.Cursor = value; }
+            }
+        }
     }
 
     public class ControlHost : Panel
@@ -51,11 +64,50 @@ namespace DSkin.Controls
         public bool SudokuDrawBackImage { get; set; }
         public Padding TextInnerPadding { get; set; }
         public int TextPadding { get; set; }
+
+        // In DSkin a button is a DSkinLabel and a DSkinBaseControl, and some screens' designer code sets
+        // TextAlign, TextInnerPadding and Cursor through those types: ((DSkinLabel)button).TextAlign = ...
+        public static explicit operator DSkinLabel(DSkinButton button)
+        {
+            return new DSkinLabel.ButtonFace(button);
+        }
+
+        public static explicit operator DSkinBaseControl(DSkinButton button)
+        {
+            return new DSkinBaseControl.ButtonFace(button);
+        }
     }
 
     public class DSkinLabel : Label
     {
-        public Padding TextInnerPadding { get; set; }
+        // A DSkin label sizes itself to its text unless told not to (the screens write AutoSize = false,
+        // never true, for their DSkin labels).
+        public DSkinLabel()
+        {
+            AutoSize = true;
+        }
+
+        public virtual Padding TextInnerPadding { get; set; }
+
+        /// <summary>What (DSkinLabel)button gives: the button's own TextAlign and TextInnerPadding.</summary>
+        internal sealed class ButtonFace : DSkinLabel
+        {
+            private readonly DSkinButton button;
+
+            public ButtonFace(DSkinButton button) { this.button = button; }
+
+            public override ContentAlignment TextAlign
+            {
+                get { return button == null ? base.TextAlign : button.TextAlign; }
+                set { if (button == null) base.TextAlign = value; else button.TextAlign = value; }
+            }
+
+            public override Padding TextInnerPadding
+            {
+                get { return button == null ? base.TextInnerPadding : button.TextInnerPadding; }
+                set { if (button == null) base.TextInnerPadding = value; else button.TextInnerPadding = value; }
+            }
+        }
     }
 
     public class DSkinPanel : Panel
@@ -95,6 +147,20 @@ namespace DSkin.Controls
 
     public class DSkinCheckBox : CheckBox
     {
+        public Color CheckFlagColor { get; set; }
+        public Color CheckFlagColorDisabled { get; set; }
+        public Color CheckRectBackColorDisabled { get; set; }
+        public Color CheckRectBackColorHighLight { get; set; }
+        public Color CheckRectBackColorNormal { get; set; }
+        public Color CheckRectBackColorPressed { get; set; }
+        public Color CheckRectColor { get; set; }
+        public Color CheckRectColorDisabled { get; set; }
+        public int CheckRectWidth { get; set; }
+        public int InnerPaddingWidth { get; set; }
+        public int InnerRectInflate { get; set; }
+        public int SpaceBetweenCheckMarkAndText { get; set; }
+        public Color TextColorDisabled { get; set; }
+        public TextRenderingHint TextRenderingHint { get; set; }
     }
 
     public class DSkinTextBox : TextBox
