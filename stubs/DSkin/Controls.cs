@@ -9,21 +9,9 @@ using DSkin.DirectUI;
 
 namespace DSkin.Controls
 {
-    public class DSkinBaseControl : Control
+    /// <summary>The base of DSkin's drawn controls; here a label, which shows text and colours and takes clicks.</summary>
+    public class DSkinBaseControl : Label
     {
-        /// <summary>What (DSkinBaseControl)button gives: the button's own Cursor.</summary>
-        internal sealed class ButtonFace : DSkinBaseControl
-        {
-            private readonly DSkinButton button;
-
-            public ButtonFace(DSkinButton button) { this.button = button; }
-
-            public override Cursor Cursor
-            {
-                get { return button == null ? base.Cursor : button.Cursor; }
-                set { if (button == null) base.Cursor = value; else button.Cursor = value; }
-            }
-        }
     }
 
     public class ControlHost : Panel
@@ -36,9 +24,40 @@ namespace DSkin.Controls
         public DuiBackgroundRender DuiBackgroundRender { get; } = new DuiBackgroundRender();
     }
 
-    public class DSkinButton : Button
+    /// <summary>A DSkin button is a drawn label: it shows its BaseColor and raises Click.</summary>
+    public class DSkinButton : DSkinLabel, IButtonControl
     {
         private Color baseColor;
+
+        public DSkinButton()
+        {
+            BorderStyle = BorderStyle.FixedSingle;
+            TextAlign = ContentAlignment.MiddleCenter;
+        }
+
+        public DialogResult DialogResult { get; set; }
+
+        public void NotifyDefault(bool value)
+        {
+        }
+
+        public void PerformClick()
+        {
+            if (Enabled)
+            {
+                OnClick(EventArgs.Empty);
+            }
+        }
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            Form form = FindForm();
+            if (form != null && DialogResult != DialogResult.None)
+            {
+                form.DialogResult = DialogResult;
+            }
+        }
 
         /// <summary>The colour the user sees: the filter pages toggle it to mark a chosen value.</summary>
         public Color BaseColor
@@ -64,50 +83,11 @@ namespace DSkin.Controls
         public bool SudokuDrawBackImage { get; set; }
         public Padding TextInnerPadding { get; set; }
         public int TextPadding { get; set; }
-
-        // In DSkin a button is a DSkinLabel and a DSkinBaseControl, and some screens' designer code sets
-        // TextAlign, TextInnerPadding and Cursor through those types: ((DSkinLabel)button).TextAlign = ...
-        public static explicit operator DSkinLabel(DSkinButton button)
-        {
-            return new DSkinLabel.ButtonFace(button);
-        }
-
-        public static explicit operator DSkinBaseControl(DSkinButton button)
-        {
-            return new DSkinBaseControl.ButtonFace(button);
-        }
     }
 
-    public class DSkinLabel : Label
+    public class DSkinLabel : DSkinBaseControl
     {
-        // A DSkin label sizes itself to its text unless told not to (the screens write AutoSize = false,
-        // never true, for their DSkin labels).
-        public DSkinLabel()
-        {
-            AutoSize = true;
-        }
-
-        public virtual Padding TextInnerPadding { get; set; }
-
-        /// <summary>What (DSkinLabel)button gives: the button's own TextAlign and TextInnerPadding.</summary>
-        internal sealed class ButtonFace : DSkinLabel
-        {
-            private readonly DSkinButton button;
-
-            public ButtonFace(DSkinButton button) { this.button = button; }
-
-            public override ContentAlignment TextAlign
-            {
-                get { return button == null ? base.TextAlign : button.TextAlign; }
-                set { if (button == null) base.TextAlign = value; else button.TextAlign = value; }
-            }
-
-            public override Padding TextInnerPadding
-            {
-                get { return button == null ? base.TextInnerPadding : button.TextInnerPadding; }
-                set { if (button == null) base.TextInnerPadding = value; else button.TextInnerPadding = value; }
-            }
-        }
+        public Padding TextInnerPadding { get; set; }
     }
 
     public class DSkinPanel : Panel
@@ -166,6 +146,7 @@ namespace DSkin.Controls
     public class DSkinTextBox : TextBox
     {
         public bool BitmapCache { get; set; }
+        public Color BorderColor { get; set; }
         public Color TransparencyKey { get; set; }
         public Font WaterFont { get; set; }
         public string WaterText { get; set; }
@@ -184,6 +165,8 @@ namespace DSkin.Controls
     public class DSkinTabControl : TabControl
     {
         public bool BitmapCache { get; set; }
+        public Borders Borders { get; } = new Borders();
+        public Color DividingLineColor { get; set; }
         public Color[] HoverBackColors { get; set; }
         public Image ItemBackgroundImage { get; set; }
         public Image ItemBackgroundImageHover { get; set; }
