@@ -31,6 +31,7 @@ namespace DSkin.Controls
 
         public DSkinButton()
         {
+            AutoSize = false;
             BorderStyle = BorderStyle.FixedSingle;
             TextAlign = ContentAlignment.MiddleCenter;
         }
@@ -87,6 +88,13 @@ namespace DSkin.Controls
 
     public class DSkinLabel : DSkinBaseControl
     {
+        // A DSkin label sizes itself to its text unless told not to: the screens' designer code writes
+        // AutoSize = false, never true, for their DSkin labels (e.g. the 注数 count keeps its 11px width).
+        public DSkinLabel()
+        {
+            AutoSize = true;
+        }
+
         public Padding TextInnerPadding { get; set; }
     }
 
