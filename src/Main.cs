@@ -31,6 +31,7 @@ namespace FormulaPlan
             StartPosition = FormStartPosition.CenterScreen;
             // The pages, in the order of their tabs.
             AddPage("时时彩二星缩水", () => new Pages.时时彩_二星缩水());
+            AddPage("时时彩三星缩水", () => new Pages.时时彩_三星缩水());
             AddPage("时时彩拼接容错", () => new Pages.时时彩_拼接容错());
             tabPages.Dock = DockStyle.Fill;
             tabPages.Deselecting += (s, e) => ClosePage(e.TabPage);
