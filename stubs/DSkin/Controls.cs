@@ -89,7 +89,8 @@ namespace DSkin.Controls
     public class DSkinLabel : DSkinBaseControl
     {
         // A DSkin label sizes itself to its text unless told not to: the screens' designer code writes
-        // AutoSize = false, never true, for their DSkin labels (e.g. the 注数 count keeps its 11px width).
+        // AutoSize = false, never true, for their DSkin labels. (Left at its designer size, the filter
+        // pages' 11px-wide 注数 count shows nothing.)
         public DSkinLabel()
         {
             AutoSize = true;
