@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -11,27 +13,11 @@ using NUnit.Framework;
 
 namespace FormulaPlan.Tests
 {
-    /// <summary>The 公式计划 page as Main opens it, against the API server stand-in hosted where
-    /// ApiServerURL points (127.0.0.1:18787).</summary>
+    /// <summary>The 公式计划 page as Main opens it, against the API server stand-in (ServerFixture).</summary>
     public class FormulaPlanTests
     {
-        private static readonly int Port = new Uri(ServerCongfig.ApiServerURL).Port;
-        private ApiServer.Server server;
         private Main main;
         private Pages.FormulaPlan page;
-
-        [OneTimeSetUp]
-        public void StartServer()
-        {
-            server = new ApiServer.Server(Path.Combine(TestContext.CurrentContext.TestDirectory, "Data"));
-            server.Start(Port);
-        }
-
-        [OneTimeTearDown]
-        public void StopServer()
-        {
-            server.Stop();
-        }
 
         /// <summary>Opens the page on lottery "code,type" and waits until its plans are listed.</summary>
         private void Open(string lottery)
@@ -91,25 +77,6 @@ namespace FormulaPlan.Tests
             Control view = list.Controls.Cast<Control>().First(c => c.Text == text);
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { EventArgs.Empty });
             Application.DoEvents();
-        }
-
-        /// <summary>Runs click and closes the message boxes it shows; returns their captions.</summary>
-        private static List<string> Confirm(Action click)
-        {
-            var captions = new List<string>();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
-                {
-                    captions.Add(box.Text);
-                    box.Close();
-                }
-            };
-            timer.Start();
-            click();
-            timer.Stop();
-            return captions;
         }
 
         private tb_GongSi Chosen()
@@ -211,7 +178,7 @@ namespace FormulaPlan.Tests
         public void CopyPlanPutsThePlanAndTheFooterOnTheClipboard()
         {
             Open("cqssc,ssc");
-            Assert.That(Confirm(() => Ui.Click(page, "btnCopyPlans")), Is.EqualTo(new[] { "提示" }));
+            Assert.That(Ui.MessageFrom(() => Ui.Click(page, "btnCopyPlans")), Does.Contain("复制成功！"));
             Assert.That(Clipboard.GetText(), Is.EqualTo(Text("txtPlanInfo") + "\r\n" + Ui.Field(page, "dibtxt")));
         }
 
@@ -221,7 +188,7 @@ namespace FormulaPlan.Tests
             Open("cqssc,ssc");
             Ui.WaitFor(() => Text("dSkinLabeleExpect").StartsWith("第"));
             Ui.WaitFor(() => Text("txtPlanInfo").Contains("等待开奖"));
-            Assert.That(Confirm(() => Ui.Click(page, "btnCopyCodes")), Is.EqualTo(new[] { "提示" }));
+            Assert.That(Ui.MessageFrom(() => Ui.Click(page, "btnCopyCodes")), Does.Contain("复制成功！"));
             string open = Text("txtPlanInfo").Split('\n').Last(l => l.Contains("等待开奖"));
             Assert.That(open, Does.Contain("【" + Clipboard.GetText() + "】"));
             Assert.That(Clipboard.GetText(), Does.Match(@"^\d( \d){4}$"));
@@ -285,9 +252,14 @@ namespace FormulaPlan.Tests
             Directory.CreateDirectory(data);
             File.WriteAllText(Path.Combine(data, "GSPlan.json"), "[]");
             File.Copy(Path.Combine(TestContext.CurrentContext.TestDirectory, "Data", "PlanUsers.json"), Path.Combine(data, "PlanUsers.json"), true);
-            server.Stop();
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
             var empty = new ApiServer.Server(data);
-            empty.Start(Port);
+            empty.Start(port);
+            string url = ServerCongfig.ApiServerURL;
+            ServerFixture.PointAt("http://127.0.0.1:" + port + "/");
             try
             {
                 ClickItem(Ui.Find<DSkinListBox>(page, "listboxCaiZhong"), "天津时时彩");
@@ -297,8 +269,8 @@ namespace FormulaPlan.Tests
             }
             finally
             {
+                ServerFixture.PointAt(url);
                 empty.Stop();
-                server.Start(Port);
             }
             ClickItem(Ui.Find<DSkinListBox>(page, "listboxCaiZhong"), "重庆时时彩");
             Ui.WaitFor(() => Plans().Count == 20 && Text("txtPlanInfo").Contains("等待开奖"));
