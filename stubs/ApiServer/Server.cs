@@ -81,6 +81,7 @@ namespace ApiServer
             }
             byte[] bytes = Encoding.UTF8.GetBytes(body);
             context.Response.StatusCode = status;
+            context.Response.KeepAlive = false;
             context.Response.ContentType = type + "; charset=utf-8";
             context.Response.ContentLength64 = bytes.Length;
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);

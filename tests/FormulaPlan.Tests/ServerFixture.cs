@@ -17,6 +17,7 @@ namespace FormulaPlan.Tests
     public class ServerFixture
     {
         public static ApiServer.Server Server;
+        public static int Port;
         public static readonly System.Collections.Generic.List<string> Console = new System.Collections.Generic.List<string>();
 
         [OneTimeSetUp]
@@ -24,7 +25,7 @@ namespace FormulaPlan.Tests
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            int port = Port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             Server = new ApiServer.Server(Path.Combine(TestContext.CurrentContext.TestDirectory, "Data"));
             Server.Log = line => { lock (Console) Console.Add(line); };

@@ -212,7 +212,7 @@ namespace FormulaPlan.Tests
             }
             finally
             {
-                ServerFixture.Server.Start(18787);
+                ServerFixture.Server.Start(ServerFixture.Port);
             }
         }
 
