@@ -30,6 +30,7 @@ namespace FormulaPlan
             ClientSize = new Size(1190, 660);
             StartPosition = FormStartPosition.CenterScreen;
             // The pages, in the order of their tabs.
+            AddPage("时时彩四星缩水", () => new Pages.时时彩_四星缩水());
             AddPage("时时彩拼接容错", () => new Pages.时时彩_拼接容错());
             tabPages.Dock = DockStyle.Fill;
             tabPages.Deselecting += (s, e) => ClosePage(e.TabPage);

@@ -627,13 +627,12 @@ namespace FormulaPlan.Pages
         #region 杀号和值事件
 
         /// <summary>
-        /// This handler empties heWeiPc as well as the text box. The sum-tail buttons build that
-        /// same list, but their flags and colours are left as they were.
+        /// This handler empties heZhiPc, the sums taken from the text box, as well as the box.
         /// </summary>
         private void btnHZClear_Click(object sender, EventArgs e)
         {
             txtHZ.Text = "";
-            heWeiPc = "";
+            heZhiPc = "";
         }
         #endregion
 

@@ -542,6 +542,7 @@ namespace FormulaPlan.Pages
                     diweiPc = diweiPc + dw[i] + ",";
             }
 
+            heZhiPc = "";
             if (!string.IsNullOrEmpty(txtHZ.Text.Trim()))
             {
                 // Split() with no arguments splits on any whitespace. Runs of spaces produce empty
