@@ -1092,9 +1092,10 @@ namespace FormulaPlan.Pages
         #endregion
 
         #region 大小
+        // Here a false flag means the pattern is not chosen: btnReset sets these flags to false.
         private void btnDXPCdddd_Click(object sender, EventArgs e)
         {
-            if (DXflagdddd)
+            if (!DXflagdddd)
             {
                 btnDXPCdddd.BaseColor = r;
                 daxiaoPc = daxiaoPc + btnDXPCdddd.Text + ",";
@@ -1109,7 +1110,7 @@ namespace FormulaPlan.Pages
 
         private void btnDXPCdddx_Click(object sender, EventArgs e)
         {
-            if (DXflagdddx)
+            if (!DXflagdddx)
             {
                 btnDXPCdddx.BaseColor = r;
                 daxiaoPc = daxiaoPc + btnDXPCdddx.Text + ",";
@@ -1124,7 +1125,7 @@ namespace FormulaPlan.Pages
 
         private void btnDXPCddxd_Click(object sender, EventArgs e)
         {
-            if (DXflagddxd)
+            if (!DXflagddxd)
             {
                 btnDXPCddxd.BaseColor = r;
                 daxiaoPc = daxiaoPc + btnDXPCddxd.Text + ",";
@@ -1139,7 +1140,7 @@ namespace FormulaPlan.Pages
 
         private void btnDXPCddxx_Click(object sender, EventArgs e)
         {
-            if (DXflagddxx)
+            if (!DXflagddxx)
             {
                 btnDXPCddxx.BaseColor = r;
                 daxiaoPc = daxiaoPc + btnDXPCddxx.Text + ",";
@@ -1154,7 +1155,7 @@ namespace FormulaPlan.Pages
 
         private void btnDXPCdxdd_Click(object sender, EventArgs e)
         {
-            if (DXflagdxdd)
+            if (!DXflagdxdd)
             {
                 btnDXPCdxdd.BaseColor = r;
                 daxiaoPc = daxiaoPc + btnDXPCdxdd.Text + ",";
@@ -1169,7 +1170,7 @@ namespace FormulaPlan.Pages
 
         private void btnDXPCdxdx_Click(object sender, EventArgs e)
         {
-            if (DXflagdxdx)
+            if (!DXflagdxdx)
             {
                 btnDXPCdxdx.BaseColor = r;
                 daxiaoPc = daxiaoPc + btnDXPCdxdx.Text + ",";
@@ -1184,7 +1185,7 @@ namespace FormulaPlan.Pages
 
         private void btnDXPCdxxd_Click(object sender, EventArgs e)
         {
-            if (DXflagdxxd)
+            if (!DXflagdxxd)
             {
                 btnDXPCdxxd.BaseColor = r;
                 daxiaoPc = daxiaoPc + btnDXPCdxxd.Text + ",";
@@ -1199,7 +1200,7 @@ namespace FormulaPlan.Pages
 
         private void btnDXPCdxxx_Click(object sender, EventArgs e)
         {
-            if (DXflagdxxx)
+            if (!DXflagdxxx)
             {
                 btnDXPCdxxx.BaseColor = r;
                 daxiaoPc = daxiaoPc + btnDXPCdxxx.Text + ",";
@@ -1214,7 +1215,7 @@ namespace FormulaPlan.Pages
 
         private void btnDXPCxddd_Click(object sender, EventArgs e)
         {
-            if (DXflagxddd)
+            if (!DXflagxddd)
             {
                 btnDXPCxddd.BaseColor = r;
                 daxiaoPc = daxiaoPc + btnDXPCxddd.Text + ",";
@@ -1229,7 +1230,7 @@ namespace FormulaPlan.Pages
 
         private void btnDXPCxddx_Click(object sender, EventArgs e)
         {
-            if (DXflagxddx)
+            if (!DXflagxddx)
             {
                 btnDXPCxddx.BaseColor = r;
                 daxiaoPc = daxiaoPc + btnDXPCxddx.Text + ",";
@@ -1244,7 +1245,7 @@ namespace FormulaPlan.Pages
 
         private void btnDXPCxdxd_Click(object sender, EventArgs e)
         {
-            if (DXflagxdxd)
+            if (!DXflagxdxd)
             {
                 btnDXPCxdxd.BaseColor = r;
                 daxiaoPc = daxiaoPc + btnDXPCxdxd.Text + ",";
@@ -1259,7 +1260,7 @@ namespace FormulaPlan.Pages
 
         private void btnDXPCxdxx_Click(object sender, EventArgs e)
         {
-            if (DXflagxdxx)
+            if (!DXflagxdxx)
             {
                 btnDXPCxdxx.BaseColor = r;
                 daxiaoPc = daxiaoPc + btnDXPCxdxx.Text + ",";
@@ -1274,7 +1275,7 @@ namespace FormulaPlan.Pages
 
         private void btnDXPCxxdd_Click(object sender, EventArgs e)
         {
-            if (DXflagxxdd)
+            if (!DXflagxxdd)
             {
                 btnDXPCxxdd.BaseColor = r;
                 daxiaoPc = daxiaoPc + btnDXPCxxdd.Text + ",";
@@ -1289,7 +1290,7 @@ namespace FormulaPlan.Pages
 
         private void btnDXPCxxdx_Click(object sender, EventArgs e)
         {
-            if (DXflagxxdx)
+            if (!DXflagxxdx)
             {
                 btnDXPCxxdx.BaseColor = r;
                 daxiaoPc = daxiaoPc + btnDXPCxxdx.Text + ",";
@@ -1304,7 +1305,7 @@ namespace FormulaPlan.Pages
 
         private void btnDXPCxxxd_Click(object sender, EventArgs e)
         {
-            if (DXflagxxxd)
+            if (!DXflagxxxd)
             {
                 btnDXPCxxxd.BaseColor = r;
                 daxiaoPc = daxiaoPc + btnDXPCxxxd.Text + ",";
@@ -1319,7 +1320,7 @@ namespace FormulaPlan.Pages
 
         private void btnDXPCxxxx_Click(object sender, EventArgs e)
         {
-            if (DXflagxxxx)
+            if (!DXflagxxxx)
             {
                 btnDXPCxxxx.BaseColor = r;
                 daxiaoPc = daxiaoPc + btnDXPCxxxx.Text + ",";
@@ -1352,7 +1353,7 @@ namespace FormulaPlan.Pages
             btnDXPCxxxd.BaseColor = r;
             btnDXPCxxxx.BaseColor = r;
             daxiaoPc = btnDXPCdddd.Text + "," + btnDXPCdddx.Text + "," + btnDXPCddxd.Text + "," + btnDXPCddxx.Text + "," + btnDXPCdxdd.Text + "," + btnDXPCdxdx.Text + "," + btnDXPCdxxd.Text + "," + btnDXPCdxxx.Text + "," + btnDXPCxddd.Text + "," + btnDXPCxddx.Text + "," + btnDXPCxdxd.Text + "," + btnDXPCxdxx.Text + "," + btnDXPCxxdd.Text + "," + btnDXPCxxdx.Text + "," + btnDXPCxxxd.Text + "," + btnDXPCxxxx.Text + ",";
-            DXflagdddd = DXflagdddx = DXflagddxd = DXflagddxx = DXflagdxdd = DXflagdxdx = DXflagdxxd = DXflagdxxx = DXflagxddd = DXflagxddx = DXflagxdxd = DXflagxdxx = DXflagxxdd = DXflagxxdx = DXflagxxxd = DXflagxxxx = false;
+            DXflagdddd = DXflagdddx = DXflagddxd = DXflagddxx = DXflagdxdd = DXflagdxdx = DXflagdxxd = DXflagdxxx = DXflagxddd = DXflagxddx = DXflagxdxd = DXflagxdxx = DXflagxxdd = DXflagxxdx = DXflagxxxd = DXflagxxxx = true;
         }
 
         //全清
@@ -1375,7 +1376,7 @@ namespace FormulaPlan.Pages
             btnDXPCxxxd.BaseColor = Color.White;
             btnDXPCxxxx.BaseColor = Color.White;
             daxiaoPc = "";
-            DXflagdddd = DXflagdddx = DXflagddxd = DXflagddxx = DXflagdxdd = DXflagdxdx = DXflagdxxd = DXflagdxxx = DXflagxddd = DXflagxddx = DXflagxdxd = DXflagxdxx = DXflagxxdd = DXflagxxdx = DXflagxxxd = DXflagxxxx = true;
+            DXflagdddd = DXflagdddx = DXflagddxd = DXflagddxx = DXflagdxdd = DXflagdxdx = DXflagdxxd = DXflagdxxx = DXflagxddd = DXflagxddx = DXflagxdxd = DXflagxdxx = DXflagxxdd = DXflagxxdx = DXflagxxxd = DXflagxxxx = false;
         }
         #endregion
 

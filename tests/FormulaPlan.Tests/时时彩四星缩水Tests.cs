@@ -118,6 +118,9 @@ namespace FormulaPlan.Tests
             Assert.That(ColorOf("btnAC1"), Is.EqualTo(Color.Purple));
             Assert.That(ColorOf("btnDXPCxxxx"), Is.EqualTo(Color.White));
             Generate(10000);
+            Click("btnDXPCxxxx", "btnKD3");
+            Assert.That(List("daxiaoPc"), Is.EqualTo("小小小小,"));
+            Assert.That(List("kdPc"), Is.EqualTo("3,"));
         }
 
         [TestCase("btnKD4", "btnKDPCAllSelect", "btnKDPCAllClear", "kdPc", "4")]
