@@ -31,6 +31,7 @@ namespace FormulaPlan
             StartPosition = FormStartPosition.CenterScreen;
             // The pages, in the order of their tabs.
             AddPage("时时彩四星缩水", () => new Pages.时时彩_四星缩水());
+            AddPage("时时彩五星缩水", () => new Pages.时时彩_五星缩水());
             AddPage("时时彩拼接容错", () => new Pages.时时彩_拼接容错());
             AddPage("PK10二星缩水", () => new Pages.PK10_二星缩水());
             AddPage("PK10三星缩水", () => new Pages.PK10_三星缩水());

@@ -529,6 +529,7 @@ namespace FormulaPlan.Pages
                 }
             }
 
+            heZhiPc = "";
             // Split() with no separator breaks the text on any whitespace. Runs of spaces
             // therefore produce empty entries that become extra commas.
             if (!string.IsNullOrEmpty(txtHZ.Text.Trim()))
