@@ -527,8 +527,7 @@ namespace FormulaPlan.Pages
             #endregion
 
             #region 和值重置
-            // Sum and parity have no per-button flags here, so emptying the string is the whole
-            // reset.
+            btnHZPCAllClear_Click(sender, e);
             heZhiPc = "";
             #endregion
 
@@ -543,7 +542,7 @@ namespace FormulaPlan.Pages
             DWswflag7 = true;
             DWswflag8 = true;
             DWswflag9 = true;
-            btnDWPCsw0.BaseColor = b0;
+            btnDWPCsw0.BaseColor = b10;
             btnDWPCsw1.BaseColor = b1;
             btnDWPCsw2.BaseColor = b2;
             btnDWPCsw3.BaseColor = b3;
@@ -705,23 +704,22 @@ namespace FormulaPlan.Pages
             #endregion
 
             #region 大小单双重置
-            // These flags are set to false, while every other group on the page is set to true.
-            DXflagdddd = false;
-            DXflagdddx = false;
-            DXflagddxd = false;
-            DXflagddxx = false;
-            DXflagdxdd = false;
-            DXflagdxdx = false;
-            DXflagdxxd = false;
-            DXflagdxxx = false;
-            DXflagxddd = false;
-            DXflagxddx = false;
-            DXflagxdxd = false;
-            DXflagxdxx = false;
-            DXflagxxdd = false;
-            DXflagxxdx = false;
-            DXflagxxxd = false;
-            DXflagxxxx = false;
+            DXflagdddd = true;
+            DXflagdddx = true;
+            DXflagddxd = true;
+            DXflagddxx = true;
+            DXflagdxdd = true;
+            DXflagdxdx = true;
+            DXflagdxxd = true;
+            DXflagdxxx = true;
+            DXflagxddd = true;
+            DXflagxddx = true;
+            DXflagxdxd = true;
+            DXflagxdxx = true;
+            DXflagxxdd = true;
+            DXflagxxdx = true;
+            DXflagxxxd = true;
+            DXflagxxxx = true;
 
             btnDXPCdddd.BaseColor = Color.White;
             btnDXPCdddx.BaseColor = Color.White;
