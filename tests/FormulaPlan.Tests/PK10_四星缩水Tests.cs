@@ -103,8 +103,10 @@ namespace FormulaPlan.Tests
         {
             var buttons = Descendants(page).OfType<DSkinButton>().ToList();
             var colours = buttons.ToDictionary(b => b, b => b.BaseColor);
-            Click("btn0DMZ3", "btnDMZ3JC2", "btnDWPCsw0", "btnDWPCbwAllSelect", "btnKD9", "btnHW4", "btnHZPC22", "btnTBPC4l",
-                "btn012PC2110", "btnDXPCdddx", "btnJOPCAllSelect", "btnZHPChhhh", "btnShengcheng", "btnReset");
+            Click("btn0DMZ3", "btnDMZ3JC1", "btnDWPCsw0", "btnKD9", "btnHW4", "btnHZPC22", "btnTBPC4l", "btn012PC2110", "btnDXPCdddx",
+                "btnZHPChhhh", "btnShengcheng");
+            Assert.That(Codes, Is.Not.Empty);
+            Click("btnDWPCbwAllSelect", "btnJOPCAllSelect", "btnReset");
 
             foreach (string field in new[] { "strOutD3", "damType3", "diweiPcsw", "diweiPcbw", "kdPc", "heWeiPc", "heZhiPc", "tebiePc",
                 "yierPc", "daxiaoPc", "joPc", "ziHe" })
