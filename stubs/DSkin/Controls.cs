@@ -31,6 +31,7 @@ namespace DSkin.Controls
 
         public DSkinButton()
         {
+            AutoSize = false;
             BorderStyle = BorderStyle.FixedSingle;
             TextAlign = ContentAlignment.MiddleCenter;
         }
@@ -87,6 +88,12 @@ namespace DSkin.Controls
 
     public class DSkinLabel : DSkinBaseControl
     {
+        /// <summary>A DSkin label sizes itself to its text unless AutoSize is turned off (the designers say so).</summary>
+        public DSkinLabel()
+        {
+            AutoSize = true;
+        }
+
         public Padding TextInnerPadding { get; set; }
     }
 
