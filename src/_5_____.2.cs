@@ -289,6 +289,7 @@ namespace FormulaPlan.Pages
             DMZ3flag7 = true;
             DMZ3flag8 = true;
             DMZ3flag9 = true;
+            DMZ3flag11 = true;
             DMZ3flagJC0 = true;
             DMZ3flagJC1 = true;
             DMZ3flagJC2 = true;
@@ -549,6 +550,30 @@ namespace FormulaPlan.Pages
             btnZHPChzh.BaseColor = Color.White;
             btnZHPChzz.BaseColor = Color.White;
             ziHe = "";
+
+            TMflag0 = true;
+            TMflag1 = true;
+            TMflag2 = true;
+            TMflag3 = true;
+            TMflag4 = true;
+            TMflag5 = true;
+            TMflag6 = true;
+            TMflag7 = true;
+            TMflag8 = true;
+            TMflag9 = true;
+            TMflag11 = true;
+            btnTM0.BaseColor = b10;
+            btnTM1.BaseColor = b1;
+            btnTM2.BaseColor = b2;
+            btnTM3.BaseColor = b3;
+            btnTM4.BaseColor = b4;
+            btnTM5.BaseColor = b5;
+            btnTM6.BaseColor = b6;
+            btnTM7.BaseColor = b7;
+            btnTM8.BaseColor = b8;
+            btnTM9.BaseColor = b9;
+            btnTM11.BaseColor = b11;
+            tongSha = "";
         }
 
         /// <summary>

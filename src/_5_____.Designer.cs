@@ -923,7 +923,17 @@ namespace FormulaPlan.Pages
 
         private void btn012PC112_Click(object sender, EventArgs e)
         {
-
+            if (flg012PC112)
+            {
+                btn012PC112.BaseColor = r;
+                yierPc = yierPc + btn012PC112.Text + ",";
+            }
+            else
+            {
+                btn012PC112.BaseColor = Color.White;
+                yierPc = Strtemp(yierPc, btn012PC112.Text);
+            }
+            flg012PC112 = !flg012PC112;
         }
         #endregion
     }
