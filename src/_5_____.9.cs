@@ -106,11 +106,11 @@ namespace FormulaPlan.Pages
             HWflag0 = HWflag1 = HWflag2 = HWflag3 = HWflag4 = HWflag5 = HWflag6 = HWflag7 = HWflag8 = HWflag9 = true;
 
             //同杀
-            this.btnTM0.BaseColor = b0; this.btnTM1.BaseColor = b1; this.btnTM2.BaseColor = b2; this.btnTM3.BaseColor = b3; this.btnTM4.BaseColor = b4; this.btnTM5.BaseColor = b5; this.btnTM6.BaseColor = b6; this.btnTM7.BaseColor = b7; this.btnTM8.BaseColor = b8; this.btnTM9.BaseColor = b9;
-            // The kill string is emptied together with its ten button flags, so the state matches
+            this.btnTM0.BaseColor = b10; this.btnTM1.BaseColor = b1; this.btnTM2.BaseColor = b2; this.btnTM3.BaseColor = b3; this.btnTM4.BaseColor = b4; this.btnTM5.BaseColor = b5; this.btnTM6.BaseColor = b6; this.btnTM7.BaseColor = b7; this.btnTM8.BaseColor = b8; this.btnTM9.BaseColor = b9; this.btnTM11.BaseColor = b11;
+            // The kill string is emptied together with its eleven button flags, so the state matches
             // the restored colors.
             this.tongSha = "";
-            TMflag0 = TMflag1 = TMflag2 = TMflag3 = TMflag4 = TMflag5 = TMflag6 = TMflag7 = TMflag8 = TMflag9 = true;
+            TMflag0 = TMflag1 = TMflag2 = TMflag3 = TMflag4 = TMflag5 = TMflag6 = TMflag7 = TMflag8 = TMflag9 = TMflag11 = true;
 
 
             #endregion

@@ -192,4 +192,36 @@ namespace FormulaPlan.Tests
             Ui.WaitFor(() => banner.Text == "《稻草人》祝您中奖多多!");
         }
     }
+
+    public class 选5五星缩水Tests : 选5缩水Tests<FormulaPlan.Pages.选5_五星缩水>
+    {
+        protected override string Title => "11选5五星缩水";
+
+        protected override int All => 462;
+
+        [Test]
+        public void GenerateShowsTheSetsThatPass()
+        {
+            foreach (string name in new[] { "btnTM1", "btnTM0", "btn2DMZ1", "btn3DMZ1", "btnDMZ1JC1", "btnHZPC15", "btnHZPC16",
+                "btnHZPC17", "btnHZPC18", "btnHZPC19", "btnHZPC20", "btnHW0", "btnKD9", "btnKD0" })
+            {
+                Ui.Click(page, name);
+            }
+            Generate();
+            // 1 and 10 killed, exactly one of 2/3, sum over 20 and not ending in 0, span neither 9 nor 10.
+            var pass = Picks(5, false).Where(p => !p.Contains(1) && !p.Contains(10) && p.Count(v => v == 2 || v == 3) == 1
+                && p.Sum() > 20 && p.Sum() % 10 != 0 && p.Max() - p.Min() < 9).ToList();
+            Assert.That(Shown, Is.EqualTo(pass.Select(Show)));
+            Assert.That(Count, Is.EqualTo(pass.Count.ToString()));
+
+            Ui.Find<DSkinRadioButton>(page, "rbNotthing").PerformClick();
+            Assert.That(Shown, Is.EqualTo(pass.Select(p => Show(p).Replace(" ", ""))));
+
+            Ui.Click(page, "btnCopy");
+            Assert.That(Clipboard.GetText(), Is.EqualTo(Ui.Find<DSkinTextBox>(page, "txtCodes").Text));
+            var banner = Ui.Find<DSkinLabel>(page, "lbMesaage");
+            Assert.That(banner.Text, Is.EqualTo("已复制!"));
+            Ui.WaitFor(() => banner.Text == "《稻草人》祝您中奖多多!");
+        }
+    }
 }
