@@ -31,6 +31,7 @@ namespace FormulaPlan
             StartPosition = FormStartPosition.CenterScreen;
             // The pages, in the order of their tabs.
             AddPage("时时彩拼接容错", () => new Pages.时时彩_拼接容错());
+            AddPage("11选5二星缩水", () => new Pages.选5_二星缩水());
             AddPage("11选5三星缩水", () => new Pages.选5_三星缩水());
             AddPage("11选5五星缩水", () => new Pages.选5_五星缩水());
             tabPages.Dock = DockStyle.Fill;

@@ -154,6 +154,46 @@ namespace FormulaPlan.Tests
         }
     }
 
+    public class 选5二星缩水Tests : 选5缩水Tests<FormulaPlan.Pages.选5_二星缩水>
+    {
+        protected override string Title => "11选5二星缩水";
+
+        protected override int All => 110;
+
+        [Test]
+        public void GenerateShowsThePicksThatPassAndConvertsThemToGroups()
+        {
+            foreach (string name in new[] { "btnDWPCsw1", "btnDWPCgw11", "btnHZPC3", "btnHZPC4", "btnHZPC5", "btnHZPC6", "btnHZPC7",
+                "btnHZPC8", "btnHZPC9", "btnHZPC10", "btnHW5", "btnKD1", "btn012pc00", "btnDXPCdd", "btnJOPCjj", "btnZHPChh",
+                "btn2DMZ1", "btn3DMZ1", "btnDMZ1JC0", "btnDMZ1JC1" })
+            {
+                Ui.Click(page, name);
+            }
+            Generate();
+            // 01 not first, 11 not second, sum over 10 not ending in 5, span not 1, not both 0 mod 3,
+            // not both of 07-11, not both odd, not both of 04/06/08/09/10, at most one of 02/03.
+            var pass = Picks(2, true).Where(p => p[0] != 1 && p[1] != 11 && p.Sum() > 10 && p.Sum() % 10 != 5
+                && p.Max() - p.Min() != 1 && !p.All(v => v % 3 == 0) && !p.All(v => v >= 7) && !p.All(v => v % 2 == 1)
+                && !p.All(v => new[] { 4, 6, 8, 9, 10 }.Contains(v)) && p.Count(v => v == 2 || v == 3) <= 1).ToList();
+            Assert.That(Shown, Is.EqualTo(pass.Select(Show)));
+            Assert.That(Count, Is.EqualTo(pass.Count.ToString()));
+
+            Ui.Click(page, "btnZhuanzuxuan");
+            var groups = pass.Select(p => Show(p.OrderBy(v => v).ToArray())).Distinct().ToList();
+            Assert.That(Shown, Is.EqualTo(groups));
+            Assert.That(Count, Is.EqualTo(groups.Count.ToString()));
+
+            Ui.Find<DSkinRadioButton>(page, "rbComma").PerformClick();
+            Assert.That(Ui.Find<DSkinTextBox>(page, "txtCodes").Text, Is.EqualTo(string.Join(",", pass.Select(Show))));
+
+            Ui.Click(page, "btnCopy");
+            Assert.That(Clipboard.GetText(), Is.EqualTo(string.Join(",", pass.Select(Show))));
+            var banner = Ui.Find<DSkinLabel>(page, "lbMesaage");
+            Assert.That(banner.Text, Is.EqualTo("已复制!"));
+            Ui.WaitFor(() => banner.Text == "《稻草人》祝您中奖多多!");
+        }
+    }
+
     public class 选5三星缩水Tests : 选5缩水Tests<FormulaPlan.Pages.选5_三星缩水>
     {
         protected override string Title => "11选5三星缩水";
