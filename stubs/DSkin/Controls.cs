@@ -50,6 +50,13 @@ namespace DSkin.Controls
             }
         }
 
+        /// <summary>Each click is a click, as on a button: the second of two quick clicks clicks too.</summary>
+        protected override void OnDoubleClick(EventArgs e)
+        {
+            base.OnDoubleClick(e);
+            OnClick(e);
+        }
+
         protected override void OnClick(EventArgs e)
         {
             base.OnClick(e);
