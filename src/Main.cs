@@ -30,7 +30,11 @@ namespace FormulaPlan
             ClientSize = new Size(1190, 660);
             StartPosition = FormStartPosition.CenterScreen;
             // The pages, in the order of their tabs.
+            AddPage("时时彩二星缩水", () => new Pages.时时彩_二星缩水());
+            AddPage("时时彩三星缩水", () => new Pages.时时彩_三星缩水());
             AddPage("时时彩拼接容错", () => new Pages.时时彩_拼接容错());
+            AddPage("PK10二星缩水", () => new Pages.PK10_二星缩水());
+            AddPage("PK10三星缩水", () => new Pages.PK10_三星缩水());
             AddPage("11选5二星缩水", () => new Pages.选5_二星缩水());
             AddPage("11选5三星缩水", () => new Pages.选5_三星缩水());
             AddPage("11选5五星缩水", () => new Pages.选5_五星缩水());

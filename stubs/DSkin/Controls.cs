@@ -95,7 +95,7 @@ namespace DSkin.Controls
 
     public class DSkinLabel : DSkinBaseControl
     {
-        /// <summary>A DSkin label sizes itself to its text unless AutoSize is turned off (the designers say so).</summary>
+        /// <summary>A DSkin label sizes itself to its text (the screens' designer code only ever writes AutoSize = false).</summary>
         public DSkinLabel()
         {
             AutoSize = true;
