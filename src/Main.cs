@@ -40,6 +40,9 @@ namespace FormulaPlan
             AddPage("PK10三星缩水", () => new Pages.PK10_三星缩水());
             AddPage("PK10四星缩水", () => new Pages.PK10_四星缩水());
             AddPage("PK10五星缩水", () => new Pages.PK10_五星缩水());
+            AddPage("11选5二星缩水", () => new Pages.选5_二星缩水());
+            AddPage("11选5三星缩水", () => new Pages.选5_三星缩水());
+            AddPage("11选5五星缩水", () => new Pages.选5_五星缩水());
             tabPages.Dock = DockStyle.Fill;
             tabPages.Deselecting += (s, e) => ClosePage(e.TabPage);
             tabPages.Selected += (s, e) => OpenPage(e.TabPage);
