@@ -80,6 +80,20 @@ namespace DSkin.Controls
             }
         }
 
+        /// <summary>Draws the text centred on one line, as DSkin does, also where the font is taller than the button.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (Image != null)
+            {
+                e.Graphics.DrawImage(Image, ClientRectangle);
+            }
+            using (var brush = new SolidBrush(ForeColor))
+            using (var format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center, FormatFlags = StringFormatFlags.NoWrap })
+            {
+                e.Graphics.DrawString(Text, Font, brush, ClientRectangle, format);
+            }
+        }
+
         /// <summary>Each click is a click, as on a button: the second of two quick clicks clicks too.</summary>
         protected override void OnDoubleClick(EventArgs e)
         {
