@@ -55,6 +55,12 @@ namespace DSkin.Controls
 
     public class DSkinLabel : Label
     {
+        /// <summary>The library's label sizes itself to its text unless told otherwise.</summary>
+        public DSkinLabel()
+        {
+            AutoSize = true;
+        }
+
         public Padding TextInnerPadding { get; set; }
     }
 
