@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
@@ -10,22 +9,10 @@ using NUnit.Framework;
 
 namespace FormulaPlan.Tests
 {
-    /// <summary>The 人工计划 page and its 外接接口 windows, against the server stand-in on 127.0.0.1:18787.</summary>
+    /// <summary>The 人工计划 page and its 外接接口 windows, against the server stand-in (ServerFixture).</summary>
     public class PerPlanTests
     {
         private const string Footer = "============================\r\n示例平台专用计划软件\r\n永久免费、持续更新！欢迎使用！\r\n下载地址：http://www.plan-download.example";
-        private ApiServer.Server server;
-
-        [OneTimeSetUp]
-        public void StartServer()
-        {
-            server = new ApiServer.Server(Path.Combine(TestContext.CurrentContext.TestDirectory, "Data"));
-            server.Start(new Uri(ServerCongfig.ApiServerURL).Port);
-        }
-
-        [OneTimeTearDown]
-        public void StopServer() => server.Stop();
-
         [SetUp]
         public void ChooseChongqing() => ServerCongfig.SetConfig("cqssc,ssc");
 
@@ -251,7 +238,7 @@ namespace FormulaPlan.Tests
         [Test]
         public void WithNoPlanThereIsNothingToTrackOrCopy()
         {
-            server.Stop();
+            ServerFixture.Server.Stop();
             try
             {
                 using (var main = Ui.StartMain())
@@ -264,7 +251,7 @@ namespace FormulaPlan.Tests
             }
             finally
             {
-                server.Start(new Uri(ServerCongfig.ApiServerURL).Port);
+                ServerFixture.Server.Start(new Uri(ServerCongfig.ApiServerURL).Port);
             }
         }
     }
