@@ -166,7 +166,9 @@ namespace FormulaPlan.Tests
                 Ui.Click(page, "btnGroupSend");
                 Assert.That(GetVarbles.PlanInfo, Is.EqualTo(Plan(page) + Footer));
                 Assert.That(main.Enabled, Is.False);
-                Assert.That(Application.OpenForms.OfType<QqSend>().Single().Visible, Is.True);
+                var sender = Application.OpenForms.OfType<QqSend>().Single();
+                Assert.That(sender.Visible, Is.True);
+                Assert.That(Ui.Find<Control>(sender, "txtPlanInfo").Text, Is.EqualTo(Plan(page) + Footer));
             }
         }
 
