@@ -11,19 +11,6 @@ namespace FormulaPlan.Pages
     public partial class PerPlan : DSkinUserControl
     {
         /// <summary>
-        /// The constructor asks for the authors before the page has a handle, and a reply that
-        /// comes before the handle is dropped; so the authors are asked again if none came.
-        /// </summary>
-        protected override void OnLoad(EventArgs e)
-        {
-            base.OnLoad(e);
-            if (listboxPlans.Items.Count == 0)
-            {
-                GetUsers();
-            }
-        }
-
-        /// <summary>
         /// The GetCqSSC reply: shows the latest draw and starts the countdown to the next one. A
         /// new draw after the first starts updatePlanTimer, which refreshes the plan and the open
         /// 外接接口 windows. With no next time yet, or a failed reply, it asks again after 3 s while
