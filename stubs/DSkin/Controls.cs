@@ -133,7 +133,6 @@ namespace DSkin.Controls
         public int Radius { get; set; }
         public bool ShowButtonBorder { get; set; }
         public bool SudokuDrawBackImage { get; set; }
-        public Padding TextInnerPadding { get; set; }
         public int TextPadding { get; set; }
     }
 
