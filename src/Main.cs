@@ -30,6 +30,7 @@ namespace FormulaPlan
             ClientSize = new Size(1190, 660);
             StartPosition = FormStartPosition.CenterScreen;
             // The pages, in the order of their tabs.
+            AddPage("方案计划", () => new Pages.MaxPlan());
             tabPages.Dock = DockStyle.Fill;
             tabPages.Deselecting += (s, e) => ClosePage(e.TabPage);
             tabPages.Selected += (s, e) => OpenPage(e.TabPage);

@@ -402,7 +402,7 @@ namespace FormulaPlan.Pages
             this.rbSSC.Size = new System.Drawing.Size(96, 31);
             this.rbSSC.SpaceBetweenCheckMarkAndText = 3;
             this.rbSSC.TabIndex = 188;
-            this.rbSSC.Tag = "cqssc,xjssc,tjssc,VIFFC5,azxy5,hn5fc,VR3F";
+            this.rbSSC.Tag = "cqssc,xjssc,tjssc,VIFFC5,hn5fc,azxy5,VR3F";
             this.rbSSC.Text = "时时彩";
             this.rbSSC.TextColorDisabled = System.Drawing.Color.Gray;
             this.rbSSC.TextRenderingHint = System.Drawing.Text.TextRenderingHint.SystemDefault;
@@ -462,7 +462,7 @@ namespace FormulaPlan.Pages
             this.rbPK10.Size = new System.Drawing.Size(73, 28);
             this.rbPK10.SpaceBetweenCheckMarkAndText = 3;
             this.rbPK10.TabIndex = 189;
-            this.rbPK10.Tag = "xyft,beijingPK10,xy168,azxy10,xysg,xyhg";
+            this.rbPK10.Tag = "xyft,beijingPK10,azxy10,xysg,xyhg,xy168";
             this.rbPK10.Text = "PK10";
             this.rbPK10.TextColorDisabled = System.Drawing.Color.Gray;
             this.rbPK10.TextRenderingHint = System.Drawing.Text.TextRenderingHint.SystemDefault;

@@ -193,7 +193,7 @@ namespace FormulaPlan.Pages
 
 		private void rb_CheckedChanged(object sender, EventArgs e)
 		{
-			DSkinCheckBox item = sender as DSkinCheckBox;
+			DSkinRadioButton item = sender as DSkinRadioButton;
 			if (!item.Checked)
 			{
 				return;

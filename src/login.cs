@@ -126,7 +126,7 @@ namespace FormulaPlan.Pages
                 //对返回的数据进行处理
                 dynamic info = JToken.Parse(response.Content);
                 //操作成功
-                if (info.state)
+                if ((bool)info.state)
                 {
                     loginToken = info.token;
                     lastdate = info.msg;
@@ -746,6 +746,7 @@ namespace FormulaPlan.Pages
             this.dSkinButton5.Text = "关闭";
             this.dSkinButton5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.dSkinButton5.TextPadding = 0;
+            this.dSkinButton5.Click += new System.EventHandler(this.dSkinButton1_Click);
             // 
             // dSkinButton6
             // 

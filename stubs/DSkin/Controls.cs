@@ -55,6 +55,12 @@ namespace DSkin.Controls
 
     public class DSkinLabel : Label
     {
+        /// <summary>A DSkin label sizes itself to its text unless the caller sets AutoSize = false.</summary>
+        public DSkinLabel()
+        {
+            AutoSize = true;
+        }
+
         public Padding TextInnerPadding { get; set; }
     }
 

@@ -1,0 +1,52 @@
+using System.Drawing;
+using System.Net;
+using System.Windows.Forms;
+using DSkin.Controls;
+using DSkin.Forms;
+using RestSharp;
+
+namespace FormulaPlan.Pages
+{
+    /// <summary>
+    /// A window showing one author's plan (/Service/GetPlans) for one lottery, as ShowPlanWB does;
+    /// ShowWindow.Update calls updateText after each new draw. Base of ShowPlan and ShowXQJH.
+    /// </summary>
+    public class PlanTextForm : DSkinForm
+    {
+        private readonly string planUserId;
+        private readonly string playType;
+        private readonly DSkinChatRichTextBox txtPlanInfo = new DSkinChatRichTextBox { Name = "txtPlanInfo", Dock = DockStyle.Fill, ReadOnly = true };
+
+        public string Uid { get; set; }
+
+        protected PlanTextForm(string title, string planUserId, string playType)
+        {
+            this.planUserId = planUserId;
+            this.playType = playType;
+            Text = title;
+            ClientSize = new Size(420, 480);
+            Controls.Add(txtPlanInfo);
+            Load += (s, e) => updateText();
+        }
+
+        /// <summary>Asks for the plan; it is shown when the reply comes, so this returns at once.</summary>
+        public void updateText()
+        {
+            var client = new RestClient(ServerCongfig.ApiServerURL);
+            var request = new RestRequest("/Service/GetPlans", Method.POST);
+            request.AddParameter("planUserID", planUserId);
+            request.AddParameter("palyTypeCode", playType);
+            client.ExecuteAsync(request, response =>
+            {
+                if (response.StatusCode == HttpStatusCode.OK && IsHandleCreated)
+                {
+                    Invoke(new MethodInvoker(() =>
+                    {
+                        PlanResult plan = JsonHelper.JsonDeserialize<PlanResult>(ZipHelper.GZipDecompressString(response.Content));
+                        txtPlanInfo.Text = plan == null ? "" : plan.Text;
+                    }));
+                }
+            });
+        }
+    }
+}
