@@ -54,8 +54,8 @@ namespace FormulaPlan.Tests
         [Test]
         public void ShowsTheLatestDrawItsShapeAndTheCountdown()
         {
-            var draw = ApiServer.Draws.Latest("cqssc", DateTime.Now);
-            Ui.WaitFor(() => Ui.Find<Label>(page, "dSkinLabeleExpect").Text == "第" + draw["expect"] + "期");
+            Newtonsoft.Json.Linq.JObject draw = null;
+            Ui.WaitFor(() => Ui.Find<Label>(page, "dSkinLabeleExpect").Text == "第" + (draw = ApiServer.Draws.Latest("cqssc", DateTime.Now))["expect"] + "期");
             Assert.That(Balls("btnWan", "btnQian", "btnBai", "btnShi", "btnGe"), Is.EqualTo((string)draw["opencode"]));
             string[] b = ((string)draw["opencode"]).Split(',');
             Func<int, string> shape = i => b.Skip(i).Take(3).Distinct().Count() < 3 ? "组三" : "组六";
@@ -82,8 +82,7 @@ namespace FormulaPlan.Tests
         {
             Ui.Find<RadioButton>(page, "rb11X5").Checked = true;
             ClickItem(page, "listboxCaiZhong", "广东11选5");
-            var draw = ApiServer.Draws.Latest("gd11x5", DateTime.Now);
-            Ui.WaitFor(() => Balls("btnWan", "btnQian", "btnBai", "btnShi", "btnGe") == (string)draw["opencode"]);
+            Ui.WaitFor(() => Balls("btnWan", "btnQian", "btnBai", "btnShi", "btnGe") == (string)ApiServer.Draws.Latest("gd11x5", DateTime.Now)["opencode"]);
             Ui.WaitFor(() => Items(page, "listboxPlans").SequenceEqual(new[] { "前二二星雪球计划" }));
             Assert.That(Ui.Find<Label>(page, "labCaiZhongName").Text, Is.EqualTo("广东11选5"));
         }
