@@ -13,12 +13,6 @@ namespace FormulaPlan.Tests
         private Main main;
         private MaxPlan page;
 
-        [OneTimeSetUp]
-        public void StartServer() => StandIn.Start();
-
-        [OneTimeTearDown]
-        public void StopServer() => StandIn.Stop();
-
         [SetUp]
         public void Open()
         {
@@ -74,7 +68,7 @@ namespace FormulaPlan.Tests
             Assert.That(sent, Does.Contain("验证码已发送"));
             Assert.That(registered, Does.Contain("注册成功"));
             Assert.That(result, Is.EqualTo(DialogResult.OK));
-            Assert.That(Ui.Find<Button>(page, "login").Text, Is.EqualTo("13600000001"));
+            Assert.That(Ui.Find<Control>(page, "login").Text, Is.EqualTo("13600000001"));
         }
 
         [Test]
@@ -134,7 +128,7 @@ namespace FormulaPlan.Tests
                     closedByButton = !d.Visible;
                 });
                 Assert.That(closedByButton, Is.True, tab);
-                Assert.That(Ui.Find<Button>(page, "login").Text, Is.EqualTo("未登录"));
+                Assert.That(Ui.Find<Control>(page, "login").Text, Is.EqualTo("未登录"));
             }
         }
 

@@ -15,12 +15,6 @@ namespace FormulaPlan.Tests
         private Main main;
         private MaxPlan page;
 
-        [OneTimeSetUp]
-        public void StartServer() => StandIn.Start();
-
-        [OneTimeTearDown]
-        public void StopServer() => StandIn.Stop();
-
         [SetUp]
         public void Open()
         {
@@ -49,7 +43,7 @@ namespace FormulaPlan.Tests
             Application.DoEvents();
         }
 
-        private string Balls(params string[] names) => string.Join(",", names.Select(n => Ui.Find<Button>(page, n).Text));
+        private string Balls(params string[] names) => string.Join(",", names.Select(n => Ui.Find<Control>(page, n).Text));
 
         [Test]
         public void ShowsTheLatestDrawItsShapeAndTheCountdown()
@@ -155,7 +149,7 @@ namespace FormulaPlan.Tests
             });
             Ui.Click(page, "login");
             StandIn.Rethrow();
-            Assert.That(Ui.Find<Button>(page, "login").Text, Is.EqualTo("13700000001"));
+            Assert.That(Ui.Find<Control>(page, "login").Text, Is.EqualTo("13700000001"));
             Assert.That(GetVarbles.EndDate, Is.EqualTo(expiry.AddHours(8)));
             Assert.That(Ui.Find<Label>(page, "tbEnddate").Text, Is.EqualTo("到期时间：" + expiry.AddHours(8).ToString("yyyy-MM-dd HH:mm:ss")));
             Assert.That(GetVarbles.LoginToken, Is.Not.Empty);

@@ -12,12 +12,6 @@ namespace FormulaPlan.Tests
         private Main main;
         private MaxPlan page;
 
-        [OneTimeSetUp]
-        public void StartServer() => StandIn.Start();
-
-        [OneTimeTearDown]
-        public void StopServer() => StandIn.Stop();
-
         [SetUp]
         public void Open()
         {

@@ -9,41 +9,20 @@ using RestSharp;
 namespace FormulaPlan.Tests
 {
     /// <summary>
-    /// The API server stand-in hosted in this process on the port App.config names, and what the
-    /// tests need around it: the sign-in codes it prints, accounts, and the modal windows a click opens.
+    /// What the tests need around the API server stand-in (ServerFixture): the sign-in codes it
+    /// prints, accounts, and the modal windows a click opens.
     /// </summary>
     public static class StandIn
     {
-        public const int Port = 18787;
-        private static ApiServer.Server server;
-        private static readonly List<string> log = new List<string>();
-
         public static string DataDir
         {
             get { return Path.Combine(TestContext.CurrentContext.TestDirectory, "Data"); }
         }
 
-        /// <summary>Starts the stand-in, waiting up to two minutes for another run to free the port.</summary>
-        public static void Start()
-        {
-            server = new ApiServer.Server(DataDir);
-            server.Log = line => { lock (log) log.Add(line); };
-            for (var watch = System.Diagnostics.Stopwatch.StartNew(); ; System.Threading.Thread.Sleep(500))
-            {
-                try { server.Start(Port); return; }
-                catch (Exception) when (watch.Elapsed.TotalMinutes < 2) { }
-            }
-        }
-
-        public static void Stop()
-        {
-            server.Stop();
-        }
-
         /// <summary>The last sign-in code the stand-in made for phone.</summary>
         public static string CodeFor(string phone)
         {
-            lock (log) return log.Last(l => l.StartsWith("验证码 " + phone + ":")).Split(' ').Last();
+            lock (ServerFixture.Console) return ServerFixture.Console.Last(l => l.StartsWith("验证码 " + phone + ":")).Split(' ').Last();
         }
 
         /// <summary>Registers phone straight at the stand-in; returns the expiry (msg) it gives.</summary>
@@ -59,7 +38,7 @@ namespace FormulaPlan.Tests
         {
             var request = new RestRequest("Service/" + service, Method.POST);
             for (int i = 0; i < fields.Length; i += 2) request.AddParameter(fields[i], fields[i + 1]);
-            return new RestClient("http://127.0.0.1:" + Port + "/").Execute(request).Content;
+            return new RestClient(ServerCongfig.ApiServerURL).Execute(request).Content;
         }
 
         /// <summary>
