@@ -17,6 +17,7 @@ namespace FormulaPlan.Tests
     public class ServerFixture
     {
         public static ApiServer.Server Server;
+        /// <summary>The port the stand-in listens on.</summary>
         public static int Port;
         public static readonly System.Collections.Generic.List<string> Console = new System.Collections.Generic.List<string>();
 
@@ -30,21 +31,17 @@ namespace FormulaPlan.Tests
             Server = new ApiServer.Server(Path.Combine(TestContext.CurrentContext.TestDirectory, "Data"));
             Server.Log = line => { lock (Console) Console.Add(line); };
             Server.Start(port);
-            PointAt("http://127.0.0.1:" + port + "/");
-        }
-
-        /// <summary>Points the program's ApiServerURL setting at url.</summary>
-        public static void PointAt(string url)
-        {
             var config = ConfigurationManager.OpenMappedExeConfiguration(
                 new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile },
                 ConfigurationUserLevel.None);
-            config.AppSettings.Settings["ApiServerURL"].Value = url;
+            config.AppSettings.Settings["ApiServerURL"].Value = "http://127.0.0.1:" + port + "/";
             config.Save();
             ConfigurationManager.RefreshSection("appSettings");
-            // Mono's RefreshSection does nothing: drop the configuration it loaded, so it reads the file again.
+            // Mono keeps the configuration it read at start (RefreshSection does not reload it), so that
+            // loaded copy is pointed at the stand-in too.
             object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic)?.GetValue(null);
-            system?.GetType().GetField("cfg", BindingFlags.Instance | BindingFlags.NonPublic)?.SetValue(system, null);
+            var loaded = system?.GetType().GetField("cfg", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(system) as System.Configuration.Configuration;
+            if (loaded != null) loaded.AppSettings.Settings["ApiServerURL"].Value = "http://127.0.0.1:" + port + "/";
         }
 
         [OneTimeTearDown]
