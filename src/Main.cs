@@ -31,11 +31,20 @@ namespace FormulaPlan
             StartPosition = FormStartPosition.CenterScreen;
             // The pages, in the order of their tabs.
             AddPage("方案计划", () => new Pages.MaxPlan());
+            AddPage("公式计划", () => new Pages.FormulaPlan());
+            AddPage("人工计划", () => new Pages.PerPlan());
             AddPage("时时彩二星缩水", () => new Pages.时时彩_二星缩水());
             AddPage("时时彩三星缩水", () => new Pages.时时彩_三星缩水());
+            AddPage("时时彩四星缩水", () => new Pages.时时彩_四星缩水());
+            AddPage("时时彩五星缩水", () => new Pages.时时彩_五星缩水());
             AddPage("时时彩拼接容错", () => new Pages.时时彩_拼接容错());
             AddPage("PK10二星缩水", () => new Pages.PK10_二星缩水());
             AddPage("PK10三星缩水", () => new Pages.PK10_三星缩水());
+            AddPage("PK10四星缩水", () => new Pages.PK10_四星缩水());
+            AddPage("PK10五星缩水", () => new Pages.PK10_五星缩水());
+            AddPage("11选5二星缩水", () => new Pages.选5_二星缩水());
+            AddPage("11选5三星缩水", () => new Pages.选5_三星缩水());
+            AddPage("11选5五星缩水", () => new Pages.选5_五星缩水());
             tabPages.Dock = DockStyle.Fill;
             tabPages.Deselecting += (s, e) => ClosePage(e.TabPage);
             tabPages.Selected += (s, e) => OpenPage(e.TabPage);

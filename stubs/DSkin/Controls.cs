@@ -21,7 +21,37 @@ namespace DSkin.Controls
 
     public class DSkinUserControl : UserControl
     {
+        private bool loaded;
+
+        /// <summary>
+        /// The window is made at once, on the thread that makes the page, so that replies to the
+        /// requests a page sends from its constructor are Invoked onto that thread.
+        /// </summary>
+        public DSkinUserControl()
+        {
+            CreateHandle();
+        }
+
         public DuiBackgroundRender DuiBackgroundRender { get; } = new DuiBackgroundRender();
+
+        /// <summary>Load is raised once the page is placed, as when its window is made then.</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            if (Parent != null && !loaded)
+            {
+                loaded = true;
+                base.OnLoad(e);
+            }
+        }
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (Created)
+            {
+                OnLoad(e);
+            }
+        }
     }
 
     /// <summary>A DSkin button is a drawn label: it shows its BaseColor and raises Click.</summary>
@@ -48,6 +78,27 @@ namespace DSkin.Controls
             {
                 OnClick(EventArgs.Empty);
             }
+        }
+
+        /// <summary>Draws the text centred on one line, as DSkin does, also where the font is taller than the button.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (Image != null)
+            {
+                e.Graphics.DrawImage(Image, ClientRectangle);
+            }
+            using (var brush = new SolidBrush(ForeColor))
+            using (var format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center, FormatFlags = StringFormatFlags.NoWrap })
+            {
+                e.Graphics.DrawString(Text, Font, brush, ClientRectangle, format);
+            }
+        }
+
+        /// <summary>Each click is a click, as on a button: the second of two quick clicks clicks too.</summary>
+        protected override void OnDoubleClick(EventArgs e)
+        {
+            base.OnDoubleClick(e);
+            OnClick(e);
         }
 
         protected override void OnClick(EventArgs e)
