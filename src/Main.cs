@@ -30,6 +30,7 @@ namespace FormulaPlan
             ClientSize = new Size(1190, 660);
             StartPosition = FormStartPosition.CenterScreen;
             // The pages, in the order of their tabs.
+            AddPage("方案计划", () => new Pages.MaxPlan());
             AddPage("公式计划", () => new Pages.FormulaPlan());
             AddPage("人工计划", () => new Pages.PerPlan());
             AddPage("时时彩二星缩水", () => new Pages.时时彩_二星缩水());
