@@ -1,5 +1,5 @@
 // Tests of the stand-in for the lottery API server that can't be had (stubs/ApiServer): the
-// server is hosted in-process on a free loopback port and called over HTTP with form fields.
+// server is the one ServerFixture hosts in-process, called over HTTP with form fields.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -22,25 +22,8 @@ namespace FormulaPlan.Tests
     [TestFixture]
     public class ApiServerTests
     {
-        private Server server;
-        private string baseUrl;
-        private readonly List<string> console = new List<string>();
-
-        [OneTimeSetUp]
-        public void StartServer()
-        {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            server = new Server(Path.Combine(TestContext.CurrentContext.TestDirectory, "Data"));
-            server.Log = line => { lock (console) console.Add(line); };
-            server.Start(port);
-            baseUrl = "http://127.0.0.1:" + port + "/";
-        }
-
-        [OneTimeTearDown]
-        public void StopServer() => server.Stop();
+        private static string baseUrl => "http://127.0.0.1:" + ServerFixture.Port + "/";
+        private static List<string> console => ServerFixture.Console;
 
         /// <summary>POSTs "name=value" fields separated by &amp; (values unencoded) as a form.</summary>
         private string Post(string service, string fields)
