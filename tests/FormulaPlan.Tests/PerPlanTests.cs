@@ -14,7 +14,18 @@ namespace FormulaPlan.Tests
     {
         private const string Footer = "============================\r\n示例平台专用计划软件\r\n永久免费、持续更新！欢迎使用！\r\n下载地址：http://www.plan-download.example";
         [SetUp]
-        public void ChooseChongqing() => ServerCongfig.SetConfig("cqssc,ssc");
+        public void ChooseChongqing()
+        {
+            ServerCongfig.SetConfig("cqssc,ssc");
+            // Each test is a fresh start of the program: no 外接接口 window counts as open yet, not
+            // even one an earlier test left behind.
+            GetVarbles.WJJKCount = 0;
+            Main.WJ1JK = null;
+            Main.WJ2JK = null;
+            Main.WJ3JK = null;
+            Main.WJ4JK = null;
+            Main.WJ5JK = null;
+        }
 
         [TearDown]
         public void CloseWindows()
