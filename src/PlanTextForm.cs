@@ -26,7 +26,8 @@ namespace FormulaPlan.Pages
             Text = title;
             ClientSize = new Size(420, 480);
             Controls.Add(txtPlanInfo);
-            Load += (s, e) => updateText();
+            // Shown, not Load, as in WaiJieJieKou.
+            Shown += (s, e) => updateText();
         }
 
         /// <summary>Asks for the plan; it is shown when the reply comes, so this returns at once.</summary>

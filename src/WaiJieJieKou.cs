@@ -35,7 +35,9 @@ namespace FormulaPlan
             ClientSize = new Size(360, 460);
             StartPosition = FormStartPosition.CenterScreen;
             Controls.Add(txtPlanInfo);
-            Load += (s, e) =>
+            // Shown, not Load: under Mono, Load runs before the window records its UI thread, so a
+            // reply that came back that soon would be applied off the UI thread by Invoke.
+            Shown += (s, e) =>
             {
                 Text = "外接接口 " + parentname + " " + showName;
                 GetPlans();
