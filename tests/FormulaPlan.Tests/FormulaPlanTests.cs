@@ -71,14 +71,6 @@ namespace FormulaPlan.Tests
             return Ui.Find<DSkinListBox>(page, "listboxPlans").Items.Cast<DuiButton>().ToList();
         }
 
-        /// <summary>Clicks the entry of a DSkinListBox shown with text, as the user does.</summary>
-        private static void ClickItem(DSkinListBox list, string text)
-        {
-            Control view = list.Controls.Cast<Control>().First(c => c.Text == text);
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { EventArgs.Empty });
-            Application.DoEvents();
-        }
-
         private tb_GongSi Chosen()
         {
             return Plans().Single(b => b.BaseColor == System.Drawing.Color.Red).Tag as tb_GongSi;
@@ -102,7 +94,7 @@ namespace FormulaPlan.Tests
         public void ChoosingALotteryShowsItAndSavesIt()
         {
             Open("cqssc,ssc");
-            ClickItem(Ui.Find<DSkinListBox>(page, "listboxCaiZhong"), "新疆时时彩");
+            Ui.ClickItem(page, "listboxCaiZhong", "新疆时时彩");
             Assert.That(Text("labCaiZhongName"), Is.EqualTo("新疆时时彩"));
             Assert.That(ServerCongfig.GetCaizhong(), Is.EqualTo("xjssc,ssc"));
             Ui.WaitFor(() => Plans().Count == 20 && ((List<ReadCode>)Ui.Field(page, "KjCodeList")).Count == 100);
@@ -159,7 +151,7 @@ namespace FormulaPlan.Tests
         {
             Open("cqssc,ssc");
             DuiButton third = Plans()[2];
-            ClickItem(Ui.Find<DSkinListBox>(page, "listboxPlans"), third.Text);
+            Ui.ClickItem(page, "listboxPlans", third.Text);
             Assert.That(Chosen(), Is.SameAs(third.Tag));
 
             var plan = new GSJH().GetNumbers((tb_GongSi)third.Tag, (tb_GSPlan)Ui.Field(page, "GSPlanItem"), (List<ReadCode>)Ui.Field(page, "KjCodeList"));
@@ -204,7 +196,7 @@ namespace FormulaPlan.Tests
             Assert.That(QqSend.isLoad, Is.True);
             Assert.That(Ui.Find<TextBox>(send, "txtPlanInfo").Text, Is.EqualTo(Text("txtPlanInfo") + Ui.Field(page, "dibtxt")));
 
-            ClickItem(Ui.Find<DSkinListBox>(page, "listboxPlans"), Plans()[4].Text);
+            Ui.ClickItem(page, "listboxPlans", Plans()[4].Text);
             Assert.That(Ui.Find<TextBox>(send, "txtPlanInfo").Text, Is.EqualTo(Text("txtPlanInfo") + Ui.Field(page, "dibtxt")));
             Ui.Find<TextBox>(send, "txtGroup").Text = "计划一群";
             Ui.Click(send, "btnSend");
@@ -229,7 +221,7 @@ namespace FormulaPlan.Tests
                 Is.EqualTo("前三：" + shape(0, 1, 2) + "中三：" + shape(1, 2, 3) + "后三：" + shape(2, 3, 4)));
 
             DuiButton fifth = Plans()[4];
-            ClickItem(Ui.Find<DSkinListBox>(page, "listboxPlans"), fifth.Text);
+            Ui.ClickItem(page, "listboxPlans", fifth.Text);
             typeof(Pages.FormulaPlan).GetMethod("UpdateData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, null);
             Ui.WaitFor(() => Plans().Count == 20 && !Plans().Contains(fifth));
             Assert.That(Chosen(), Is.SameAs(fifth.Tag));
@@ -262,7 +254,7 @@ namespace FormulaPlan.Tests
             ServerFixture.PointAt("http://127.0.0.1:" + port + "/");
             try
             {
-                ClickItem(Ui.Find<DSkinListBox>(page, "listboxCaiZhong"), "天津时时彩");
+                Ui.ClickItem(page, "listboxCaiZhong", "天津时时彩");
                 Ui.WaitFor(() => Ui.Find<ComboBox>(page, "cbPlayWay").Items.Count == 0 && Text("dSkinLabeleExpect").StartsWith("第"));
                 Assert.That(circle.Items.Count + Plans().Count, Is.EqualTo(0));
                 Assert.That(Text("txtPlanInfo"), Is.Empty);
@@ -272,7 +264,7 @@ namespace FormulaPlan.Tests
                 ServerFixture.PointAt(url);
                 empty.Stop();
             }
-            ClickItem(Ui.Find<DSkinListBox>(page, "listboxCaiZhong"), "重庆时时彩");
+            Ui.ClickItem(page, "listboxCaiZhong", "重庆时时彩");
             Ui.WaitFor(() => Plans().Count == 20 && Text("txtPlanInfo").Contains("等待开奖"));
         }
 

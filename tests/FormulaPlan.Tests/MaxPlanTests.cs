@@ -30,19 +30,6 @@ namespace FormulaPlan.Tests
             main.Dispose();
         }
 
-        public static string[] Items(Control root, string list)
-        {
-            return Ui.Find<DSkinListBox>(root, list).Items.Select(i => i.Text).ToArray();
-        }
-
-        public static void ClickItem(Control root, string list, string text)
-        {
-            var box = Ui.Find<DSkinListBox>(root, list);
-            typeof(DSkinListBox).GetMethod("RaiseItemClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(box, new object[] { box.Items.Single(i => i.Text == text) });
-            Application.DoEvents();
-        }
-
         private string Balls(params string[] names) => string.Join(",", names.Select(n => Ui.Find<Control>(page, n).Text));
 
         [Test]
@@ -56,28 +43,28 @@ namespace FormulaPlan.Tests
             Assert.That(Ui.Find<Label>(page, "labShapeQs").Text, Is.EqualTo("前三：" + shape(0)));
             Assert.That(Ui.Find<Label>(page, "labShapeHs").Text, Is.EqualTo("后三：" + shape(2)));
             Ui.WaitFor(() => Regex.IsMatch(Ui.Find<Label>(page, "dSkinTxtTime").Text, @"^\d\d:\d\d$"));
-            Ui.WaitFor(() => Items(page, "listboxPlans").SequenceEqual(new[] { "个位雪球计划" }));
+            Ui.WaitFor(() => Ui.Items(page, "listboxPlans").SequenceEqual(new[] { "个位雪球计划" }));
         }
 
         [Test]
         public void AFamilyListsItsLotteriesWithPlaceholderBalls()
         {
             Ui.Find<RadioButton>(page, "rbPK10").Checked = true;
-            Assert.That(Items(page, "listboxCaiZhong"), Is.EqualTo(new[] { "北京PK10", "幸运飞艇", "168飞艇", "澳洲幸运10", "幸运赛车", "幸运快艇" }));
+            Assert.That(Ui.Items(page, "listboxCaiZhong"), Is.EqualTo(new[] { "北京PK10", "幸运飞艇", "168飞艇", "澳洲幸运10", "幸运赛车", "幸运快艇" }));
             Assert.That(Ui.Find<Panel>(page, "panelpk").Visible, Is.True);
             Assert.That(Balls("btnGuan", "btnShipk"), Is.EqualTo("01,01"));
             Ui.Find<RadioButton>(page, "rbSSC").Checked = true;
             Assert.That(Ui.Find<Panel>(page, "panelsscx5").Visible, Is.True);
-            Assert.That(Items(page, "listboxCaiZhong"), Has.Length.EqualTo(7));
+            Assert.That(Ui.Items(page, "listboxCaiZhong"), Has.Length.EqualTo(7));
         }
 
         [Test]
         public void ALotteryShowsItsDrawAndItsPlans()
         {
             Ui.Find<RadioButton>(page, "rb11X5").Checked = true;
-            ClickItem(page, "listboxCaiZhong", "广东11选5");
+            Ui.ClickItem(page, "listboxCaiZhong", "广东11选5");
             Ui.WaitFor(() => Balls("btnWan", "btnQian", "btnBai", "btnShi", "btnGe") == (string)ApiServer.Draws.Latest("gd11x5", DateTime.Now)["opencode"]);
-            Ui.WaitFor(() => Items(page, "listboxPlans").SequenceEqual(new[] { "前二二星雪球计划" }));
+            Ui.WaitFor(() => Ui.Items(page, "listboxPlans").SequenceEqual(new[] { "前二二星雪球计划" }));
             Assert.That(Ui.Find<Label>(page, "labCaiZhongName").Text, Is.EqualTo("广东11选5"));
         }
 
@@ -87,19 +74,19 @@ namespace FormulaPlan.Tests
             foreach (var scheme in new[] { "dSkinButton6:后二小概率计划", "dSkinButton8:万位五码两期计划", "dSkinButton7:后三极限计划", "dSkinButton3:个位雪球计划" })
             {
                 Ui.Click(page, scheme.Split(':')[0]);
-                Ui.WaitFor(() => Items(page, "listboxPlans").SequenceEqual(new[] { scheme.Split(':')[1] }));
+                Ui.WaitFor(() => Ui.Items(page, "listboxPlans").SequenceEqual(new[] { scheme.Split(':')[1] }));
             }
         }
 
         [Test]
         public void RefreshAndGoLoadThePlansAgain()
         {
-            Ui.WaitFor(() => Items(page, "listboxPlans").Length == 1);
+            Ui.WaitFor(() => Ui.Items(page, "listboxPlans").Length == 1);
             foreach (var button in new[] { "dSkinButton2", "dSkinButton10" })
             {
                 Ui.Find<DSkinListBox>(page, "listboxPlans").Items.Clear();
                 Ui.Click(page, button);
-                Ui.WaitFor(() => Items(page, "listboxPlans").Length == 1);
+                Ui.WaitFor(() => Ui.Items(page, "listboxPlans").Length == 1);
             }
         }
 
@@ -125,14 +112,14 @@ namespace FormulaPlan.Tests
             lbpage.Text = "";
             Ui.Click(page, "dSkinButton10");
             Ui.WaitFor(() => lbpage.Text == "1/共1页");
-            Assert.That(Items(page, "listboxPlans"), Is.EqualTo(new[] { "个位雪球计划" }));
+            Assert.That(Ui.Items(page, "listboxPlans"), Is.EqualTo(new[] { "个位雪球计划" }));
         }
 
         [Test]
         public void APlanOpensInItsOwnWindow()
         {
-            Ui.WaitFor(() => Items(page, "listboxPlans").Length == 1);
-            ClickItem(page, "listboxPlans", "个位雪球计划");
+            Ui.WaitFor(() => Ui.Items(page, "listboxPlans").Length == 1);
+            Ui.ClickItem(page, "listboxPlans", "个位雪球计划");
             var window = Application.OpenForms.OfType<ShowPlanWB>().Single();
             Ui.WaitFor(() => window.Controls.Find("txtPlanInfo", true).Single().Text.Contains("个位【"));
         }

@@ -52,17 +52,6 @@ namespace FormulaPlan.Tests
         private static DuiButton Item(Control page, string list, string text) =>
             Ui.Find<DSkinListBox>(page, list).Items.OfType<DuiButton>().Single(b => b.Text == text);
 
-        private static string[] Items(Control page, string list) =>
-            Ui.Find<DSkinListBox>(page, list).Items.Select(b => b.Text).ToArray();
-
-        /// <summary>Clicks a list entry as the user does (its label's Click).</summary>
-        private static void ClickItem(Control page, string list, string text)
-        {
-            var view = (Control)typeof(DSkinItem).GetProperty("View", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Item(page, list, text));
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { EventArgs.Empty });
-            Application.DoEvents();
-        }
-
         private static string Copy(Control page, string button)
         {
             Clipboard.Clear();
@@ -78,8 +67,8 @@ namespace FormulaPlan.Tests
             {
                 var page = Open(main);
                 Ui.Find<RadioButton>(page, "rbPK10").PerformClick();
-                Ui.WaitFor(() => Items(page, "listboxPlans").FirstOrDefault() == "冠军两期计划");
-                Assert.That(Items(page, "listboxCaiZhong"), Is.EqualTo(new[] { "北京PK10", "幸运飞艇", "168飞艇", "澳洲幸运10", "幸运赛车", "幸运快艇" }));
+                Ui.WaitFor(() => Ui.Items(page, "listboxPlans").FirstOrDefault() == "冠军两期计划");
+                Assert.That(Ui.Items(page, "listboxCaiZhong"), Is.EqualTo(new[] { "北京PK10", "幸运飞艇", "168飞艇", "澳洲幸运10", "幸运赛车", "幸运快艇" }));
                 Assert.That(Item(page, "listboxCaiZhong", "北京PK10").BaseColor, Is.EqualTo(System.Drawing.Color.Red));
                 Assert.That(Ui.Find<Control>(page, "labCaiZhongName").Text, Is.EqualTo("北京PK10"));
                 Assert.That(Ui.Find<Control>(page, "panelpk").Visible, Is.True);
@@ -96,7 +85,7 @@ namespace FormulaPlan.Tests
                 var page = Open(main);
                 Assert.That(Ui.Find<RadioButton>(page, "rbPK10").Checked, Is.True);
                 Assert.That(Item(page, "listboxCaiZhong", "北京PK10").BaseColor, Is.EqualTo(System.Drawing.Color.Red));
-                ClickItem(page, "listboxCaiZhong", "幸运飞艇");
+                Ui.ClickItem(page, "listboxCaiZhong", "幸运飞艇");
                 Ui.WaitFor(() => GetVarbles.CaiZhongWJJK == "xyft");
                 Assert.That(Ui.Find<Control>(page, "labCaiZhongName").Text, Is.EqualTo("幸运飞艇"));
                 Assert.That(Item(page, "listboxCaiZhong", "北京PK10").BaseColor, Is.EqualTo(System.Drawing.Color.Transparent));
@@ -116,7 +105,7 @@ namespace FormulaPlan.Tests
             using (var main = Ui.StartMain())
             {
                 var page = Open(main);
-                Assert.That(Items(page, "listboxPlans"), Is.EqualTo(new[] { "万位五码两期计划", "个位雪球计划", "后二小概率计划", "后三极限计划", "千位冷码三期计划" }));
+                Assert.That(Ui.Items(page, "listboxPlans"), Is.EqualTo(new[] { "万位五码两期计划", "个位雪球计划", "后二小概率计划", "后三极限计划", "千位冷码三期计划" }));
                 Assert.That(Item(page, "listboxPlans", "万位五码两期计划").BaseColor, Is.EqualTo(System.Drawing.Color.LightGreen));
                 Assert.That(GetVarbles.PlanUserIdWJJK + " " + GetVarbles.PlanShowNameWJJK, Is.EqualTo("ssc1 万位五码两期计划"));
                 StringAssert.Contains("万位【", Plan(page));
@@ -130,7 +119,7 @@ namespace FormulaPlan.Tests
             using (var main = Ui.StartMain())
             {
                 var page = Open(main);
-                ClickItem(page, "listboxPlans", "个位雪球计划");
+                Ui.ClickItem(page, "listboxPlans", "个位雪球计划");
                 Ui.WaitFor(() => Plan(page).Contains("个位【"));
                 Assert.That(GetVarbles.PlanUserIdWJJK, Is.EqualTo("ssc2"));
                 Assert.That(Item(page, "listboxPlans", "个位雪球计划").BaseColor, Is.EqualTo(System.Drawing.Color.Red));
@@ -150,7 +139,7 @@ namespace FormulaPlan.Tests
                 Assert.That(Copy(page, "btnCopyCodes"), Is.EqualTo(Ui.Field(page, "strHxxing")));
                 StringAssert.Contains("没有计划内容可复制！", Ui.MessageFrom(() => Ui.Click(page, "dSkinButton1")));
 
-                ClickItem(page, "listboxPlans", "前二二星雪球计划");
+                Ui.ClickItem(page, "listboxPlans", "前二二星雪球计划");
                 Ui.WaitFor(() => Ui.Find<Control>(page, "dpsel").Visible);
                 string two = (string)Ui.Field(page, "strErxing");
                 StringAssert.IsMatch(@"^\d\d \d\d(,\d\d \d\d)+$", two);
@@ -162,7 +151,7 @@ namespace FormulaPlan.Tests
                 Ui.Find<RadioButton>(page, "rbNotthing").PerformClick();
                 Assert.That(Copy(page, "dSkinButton1"), Is.EqualTo(two.Replace(" ", "").Replace(",", "\r\n")), "无分隔");
 
-                ClickItem(page, "listboxPlans", "前三三星小概率计划");
+                Ui.ClickItem(page, "listboxPlans", "前三三星小概率计划");
                 Ui.WaitFor(() => (string)Ui.Field(page, "strSanxing") != "");
                 Assert.That(Copy(page, "dSkinButton2"), Is.EqualTo(((string)Ui.Field(page, "strSanxing")).Replace(" ", "").Replace(",", "\r\n")));
             }
@@ -192,7 +181,7 @@ namespace FormulaPlan.Tests
                 string first = Plan(page);
                 Ui.Click(page, "btnWJJK");
                 Ui.WaitFor(() => Main.WJ1JK != null && Plan(Main.WJ1JK) == first);
-                ClickItem(page, "listboxPlans", "个位雪球计划");
+                Ui.ClickItem(page, "listboxPlans", "个位雪球计划");
                 Ui.WaitFor(() => Plan(page).Contains("个位【"));
                 Ui.Click(page, "btnWJJK");
                 Ui.WaitFor(() => Main.WJ2JK != null && Plan(Main.WJ2JK) == Plan(page));

@@ -30,11 +30,11 @@ namespace FormulaPlan.Tests
         private ShowPlanWB OpenPlan(string family, string lottery, string scheme, string plan)
         {
             Ui.Find<RadioButton>(page, family).Checked = true;
-            MaxPlanTests.ClickItem(page, "listboxCaiZhong", lottery);
+            Ui.ClickItem(page, "listboxCaiZhong", lottery);
             Ui.Click(page, scheme);
-            Ui.WaitFor(() => MaxPlanTests.Items(page, "listboxPlans").Contains(plan));
+            Ui.WaitFor(() => Ui.Items(page, "listboxPlans").Contains(plan));
             var before = Application.OpenForms.OfType<ShowPlanWB>().ToList();
-            MaxPlanTests.ClickItem(page, "listboxPlans", plan);
+            Ui.ClickItem(page, "listboxPlans", plan);
             var window = Application.OpenForms.OfType<ShowPlanWB>().Except(before).Single();
             Ui.WaitFor(() => Text(window) != "");
             return window;
@@ -89,17 +89,17 @@ namespace FormulaPlan.Tests
         public void AtMostFiveOfAKindAndCloseFreesASlot()
         {
             var first = OpenPlan("rbSSC", "重庆时时彩", "dSkinButton8", "万位五码两期计划");
-            for (int i = 1; i < 5; i++) MaxPlanTests.ClickItem(page, "listboxPlans", "万位五码两期计划");
+            for (int i = 1; i < 5; i++) Ui.ClickItem(page, "listboxPlans", "万位五码两期计划");
             Assert.That(Application.OpenForms.OfType<ShowPlanWB>().Count(), Is.EqualTo(5));
-            Assert.That(Ui.MessageFrom(() => MaxPlanTests.ClickItem(page, "listboxPlans", "万位五码两期计划")), Does.Contain("最多打开5个同类窗口"));
+            Assert.That(Ui.MessageFrom(() => Ui.ClickItem(page, "listboxPlans", "万位五码两期计划")), Does.Contain("最多打开5个同类窗口"));
             Ui.Click(page, "dSkinButton3");
-            Ui.WaitFor(() => MaxPlanTests.Items(page, "listboxPlans").Contains("个位雪球计划"));
-            Assert.That(Ui.MessageFrom(() => MaxPlanTests.ClickItem(page, "listboxPlans", "个位雪球计划")), Is.Null);
+            Ui.WaitFor(() => Ui.Items(page, "listboxPlans").Contains("个位雪球计划"));
+            Assert.That(Ui.MessageFrom(() => Ui.ClickItem(page, "listboxPlans", "个位雪球计划")), Is.Null);
             Ui.Click(first, "dSkinButton2");
             Assert.That(first.IsDisposed, Is.True);
             Ui.Click(page, "dSkinButton8");
-            Ui.WaitFor(() => MaxPlanTests.Items(page, "listboxPlans").Contains("万位五码两期计划"));
-            Assert.That(Ui.MessageFrom(() => MaxPlanTests.ClickItem(page, "listboxPlans", "万位五码两期计划")), Is.Null);
+            Ui.WaitFor(() => Ui.Items(page, "listboxPlans").Contains("万位五码两期计划"));
+            Assert.That(Ui.MessageFrom(() => Ui.ClickItem(page, "listboxPlans", "万位五码两期计划")), Is.Null);
             Assert.That(Application.OpenForms.OfType<ShowPlanWB>().Count(), Is.EqualTo(6));
         }
 
@@ -129,7 +129,7 @@ namespace FormulaPlan.Tests
             Assert.That(plan.Text + detail.Text, Is.EqualTo("万位计划后二"));
             plan.Controls.Find("txtPlanInfo", true).Single().Text = "";
             // Choosing a lottery asks for its draw; the draw that answers refreshes every plan window.
-            MaxPlanTests.ClickItem(page, "listboxCaiZhong", "新疆时时彩");
+            Ui.ClickItem(page, "listboxCaiZhong", "新疆时时彩");
             Ui.WaitFor(() => window.isUpdate == 0 && Text(plan) != "");
             Ui.WaitFor(() => window.isUpdate == 1, 40000);
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Configuration;
-using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -27,7 +26,7 @@ namespace FormulaPlan.Tests
             probe.Start();
             int port = Port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            Server = new ApiServer.Server(Path.Combine(TestContext.CurrentContext.TestDirectory, "Data"));
+            Server = new ApiServer.Server(StandIn.DataDir);
             Server.Log = line => { lock (Console) Console.Add(line); };
             Server.Start(port);
             PointAt("http://127.0.0.1:" + port + "/");

@@ -48,6 +48,20 @@ namespace FormulaPlan.Tests
             Application.DoEvents();
         }
 
+        /// <summary>The texts of a DSkinListBox's entries.</summary>
+        public static string[] Items(Control root, string list)
+        {
+            return Find<DSkinListBox>(root, list).Items.Select(i => i.Text).ToArray();
+        }
+
+        /// <summary>Clicks the entry of a DSkinListBox shown with text, as the user does (its label's Click).</summary>
+        public static void ClickItem(Control root, string list, string text)
+        {
+            Control view = Find<DSkinListBox>(root, list).Controls.Cast<Control>().First(c => c.Text == text);
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
         /// <summary>Pumps the message loop until done() holds, or fails after the timeout.</summary>
         public static void WaitFor(Func<bool> done, int milliseconds = 10000)
         {
