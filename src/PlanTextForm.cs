@@ -9,13 +9,23 @@ namespace FormulaPlan.Pages
 {
     /// <summary>
     /// A window showing one author's plan (/Service/GetPlans) for one lottery, as ShowPlanWB does;
-    /// ShowWindow.Update calls updateText after each new draw. Base of ShowPlan and ShowXQJH.
+    /// ShowWindow.Update calls updateText after each new draw. Base of ShowPlan, ShowXQJH and the
+    /// 外接接口 windows (WaiJieJieKou).
     /// </summary>
     public class PlanTextForm : DSkinForm
     {
         private readonly string planUserId;
         private readonly string playType;
-        private readonly DSkinChatRichTextBox txtPlanInfo = new DSkinChatRichTextBox { Name = "txtPlanInfo", Dock = DockStyle.Fill, ReadOnly = true };
+
+        public DSkinTextBox txtPlanInfo = new DSkinTextBox
+        {
+            Name = "txtPlanInfo",
+            Multiline = true,
+            ReadOnly = true,
+            ScrollBars = ScrollBars.Vertical,
+            Dock = DockStyle.Fill,
+            BackColor = Color.White
+        };
 
         public string Uid { get; set; }
 
@@ -26,7 +36,8 @@ namespace FormulaPlan.Pages
             Text = title;
             ClientSize = new Size(420, 480);
             Controls.Add(txtPlanInfo);
-            // Shown, not Load, as in WaiJieJieKou.
+            // Shown, not Load: under Mono, Load runs before the window records its UI thread, so a
+            // reply that came back that soon would be applied off the UI thread by Invoke.
             Shown += (s, e) => updateText();
         }
 
@@ -44,7 +55,16 @@ namespace FormulaPlan.Pages
                     Invoke(new MethodInvoker(() =>
                     {
                         PlanResult plan = JsonHelper.JsonDeserialize<PlanResult>(ZipHelper.GZipDecompressString(response.Content));
-                        txtPlanInfo.Text = plan == null ? "" : plan.Text;
+                        if (plan != null && !string.IsNullOrEmpty(plan.Text))
+                        {
+                            txtPlanInfo.Text = plan.Text;
+                            txtPlanInfo.Select(txtPlanInfo.TextLength, 0);
+                            txtPlanInfo.ScrollToCaret();
+                        }
+                        else
+                        {
+                            txtPlanInfo.Clear();
+                        }
                     }));
                 }
             });
