@@ -49,10 +49,7 @@ namespace FormulaPlan
             tabPages.Deselecting += (s, e) => ClosePage(e.TabPage);
             tabPages.Selected += (s, e) => OpenPage(e.TabPage);
             Controls.Add(tabPages);
-            if (tabPages.TabPages.Count > 0)
-            {
-                OpenPage(tabPages.TabPages[0]);
-            }
+            OpenPage(tabPages.TabPages[0]);
         }
 
         private void AddPage(string title, Func<Control> makePage)
