@@ -9,28 +9,9 @@ using NUnit.Framework;
 
 namespace FormulaPlan.Tests
 {
-    public class PK10_五星缩水Tests
+    public class PK10_五星缩水Tests : PageTests<PK10_五星缩水>
     {
-        private Main main;
-        private PK10_五星缩水 page;
-
-        [SetUp]
-        public void OpenPage()
-        {
-            main = Ui.StartMain();
-            page = Ui.OpenPage<PK10_五星缩水>(main, "PK10五星缩水");
-        }
-
-        [TearDown]
-        public void Close()
-        {
-            main.Dispose();
-        }
-
-        private void Click(params string[] buttons)
-        {
-            foreach (string b in buttons) Ui.Click(page, b);
-        }
+        protected override string Title => "PK10五星缩水";
 
         /// <summary>生成 answers asynchronously here: waits until the reply is shown.</summary>
         private void ShengCheng()
@@ -38,12 +19,6 @@ namespace FormulaPlan.Tests
             Click("btnShengcheng");
             Ui.WaitFor(() => Codes != "");
         }
-
-        private string List(string field) => (string)Ui.Field(page, field);
-
-        private string Codes => Ui.Find<DSkinChatRichTextBox>(page, "txtCodes").Text;
-
-        private string Count => Ui.Find<DSkinLabel>(page, "labZhuShu").Text;
 
         [Test]
         public void ShengChengShowsTheNumbersThatPassTheClickedFilters()

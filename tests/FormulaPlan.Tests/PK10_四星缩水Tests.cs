@@ -9,34 +9,9 @@ using NUnit.Framework;
 
 namespace FormulaPlan.Tests
 {
-    public class PK10_四星缩水Tests
+    public class PK10_四星缩水Tests : PageTests<PK10_四星缩水>
     {
-        private Main main;
-        private PK10_四星缩水 page;
-
-        [SetUp]
-        public void OpenPage()
-        {
-            main = Ui.StartMain();
-            page = Ui.OpenPage<PK10_四星缩水>(main, "PK10四星缩水");
-        }
-
-        [TearDown]
-        public void Close()
-        {
-            main.Dispose();
-        }
-
-        private void Click(params string[] buttons)
-        {
-            foreach (string b in buttons) Ui.Click(page, b);
-        }
-
-        private string List(string field) => (string)Ui.Field(page, field);
-
-        private string Codes => Ui.Find<DSkinChatRichTextBox>(page, "txtCodes").Text;
-
-        private string Count => Ui.Find<DSkinLabel>(page, "labZhuShu").Text;
+        protected override string Title => "PK10四星缩水";
 
         /// <summary>Every ordered pick of n different numbers from 1-10, as the 四星 page's number space.</summary>
         public static IEnumerable<int[]> Picks(int n, int[] head = null)

@@ -9,46 +9,16 @@ using NUnit.Framework;
 
 namespace FormulaPlan.Tests
 {
-    public class PK10三星缩水Tests
+    public class PK10三星缩水Tests : PageTests<PK10_三星缩水>
     {
-        private Main main;
-        private PK10_三星缩水 page;
-
-        [SetUp]
-        public void OpenPage()
-        {
-            main = Ui.StartMain();
-            page = Ui.OpenPage<PK10_三星缩水>(main, "PK10三星缩水");
-        }
-
-        [TearDown]
-        public void Close()
-        {
-            main.Dispose();
-        }
-
-        private void Click(params string[] names)
-        {
-            foreach (string name in names)
-            {
-                Ui.Click(page, name);
-            }
-        }
-
-        private string Codes => Ui.Find<DSkinTextBox>(page, "txtCodes").Text;
-
-        private string ZhuShu => Ui.Find<DSkinLabel>(page, "labZhuShu").Text;
-
-        private string Field(string name) => (string)Ui.Field(page, name);
-
-        private Color Colour(string button) => Ui.Find<DSkinButton>(page, button).BaseColor;
+        protected override string Title => "PK10三星缩水";
 
         /// <summary>Clicks 生成 and waits for the reply to set the count.</summary>
         private void Generate()
         {
             Ui.Find<DSkinLabel>(page, "labZhuShu").Text = "";
             Click("btnShengCheng");
-            Ui.WaitFor(() => ZhuShu != "");
+            Ui.WaitFor(() => Count != "");
         }
 
         [Test]
@@ -75,7 +45,7 @@ namespace FormulaPlan.Tests
             Generate();
 
             Assert.That(Codes, Is.EqualTo(string.Join("\r\n", expected)));
-            Assert.That(ZhuShu, Is.EqualTo(expected.Count.ToString()));
+            Assert.That(Count, Is.EqualTo(expected.Count.ToString()));
         }
 
         [Test]
@@ -84,20 +54,20 @@ namespace FormulaPlan.Tests
             Click("btn5DMZ4", "btnDMZ4JC3", "btnDWPCbwAllSelect", "btnKD4", "btnHW9", "btnHZPC20", "btnDXPCxxx",
                 "btnZHPChhh", "btnJOPCjjj", "btn012PC222", "btnTBPC3l");
             Generate();
-            Assert.That(int.Parse(ZhuShu), Is.LessThan(720));
+            Assert.That(int.Parse(Count), Is.LessThan(720));
 
             Click("btnReset");
 
             Assert.That(Codes, Is.Empty);
-            Assert.That(ZhuShu, Is.EqualTo("0"));
-            Assert.That(Colour("btn5DMZ4"), Is.EqualTo(Ui.Field(page, "b5")));
-            Assert.That(Colour("btnDWPCbw0"), Is.EqualTo(Ui.Field(page, "b10")));
-            Assert.That(Colour("btnTBPC3l"), Is.EqualTo(Ui.Field(page, "b6")));
+            Assert.That(Count, Is.EqualTo("0"));
+            Assert.That(ColorOf("btn5DMZ4"), Is.EqualTo(Ui.Field(page, "b5")));
+            Assert.That(ColorOf("btnDWPCbw0"), Is.EqualTo(Ui.Field(page, "b10")));
+            Assert.That(ColorOf("btnTBPC3l"), Is.EqualTo(Ui.Field(page, "b6")));
             Generate();
-            Assert.That(ZhuShu, Is.EqualTo("720"));
+            Assert.That(Count, Is.EqualTo("720"));
             // The flags are back too: the next click chooses again.
             Click("btnKD4", "btnTBPC3l");
-            Assert.That(Field("kdPc") + Field("tebiePc"), Is.EqualTo("4,三连,"));
+            Assert.That(List("kdPc") + List("tebiePc"), Is.EqualTo("4,三连,"));
         }
 
         [Test]
@@ -105,30 +75,30 @@ namespace FormulaPlan.Tests
         {
             Color r = (Color)Ui.Field(page, "r");
             Click("btnTBPCss", "btnTBPCbl");
-            Assert.That(Field("tebiePc"), Is.EqualTo("上山,不连、,"));
-            Assert.That(Colour("btnTBPCss"), Is.EqualTo(r));
+            Assert.That(List("tebiePc"), Is.EqualTo("上山,不连、,"));
+            Assert.That(ColorOf("btnTBPCss"), Is.EqualTo(r));
             Click("btnTBPCss");
-            Assert.That(Field("tebiePc"), Is.EqualTo("不连、,"));
-            Assert.That(Colour("btnTBPCss"), Is.EqualTo(Ui.Field(page, "b0")));
+            Assert.That(List("tebiePc"), Is.EqualTo("不连、,"));
+            Assert.That(ColorOf("btnTBPCss"), Is.EqualTo(Ui.Field(page, "b0")));
 
             Click("btn0DMZ1", "btnDMZ1JC3", "btn0DMZ1");
-            Assert.That(Field("strOutD1") + ";" + Field("damType1"), Is.EqualTo(";3,"));
-            Assert.That(Colour("btn0DMZ1"), Is.EqualTo(Ui.Field(page, "b10")));
+            Assert.That(List("strOutD1") + ";" + List("damType1"), Is.EqualTo(";3,"));
+            Assert.That(ColorOf("btn0DMZ1"), Is.EqualTo(Ui.Field(page, "b10")));
             Click("btn4DMZ1", "btnDMZ1Clear");
-            Assert.That(Field("strOutD1") + Field("damType1"), Is.Empty);
+            Assert.That(List("strOutD1") + List("damType1"), Is.Empty);
 
             Click("btnDWPCgw1", "btnDWPCgw1", "btnDWPCgw2");
-            Assert.That(Field("diweiPcgw"), Is.EqualTo("GeWei!='02',"));
+            Assert.That(List("diweiPcgw"), Is.EqualTo("GeWei!='02',"));
             Click("btnDWPCgwAllSelect", "btnDWPCgw0");
-            Assert.That(Field("diweiPcgw"), Does.StartWith("GeWei!='01',").And.EndWith("GeWei!='09',"));
+            Assert.That(List("diweiPcgw"), Does.StartWith("GeWei!='01',").And.EndWith("GeWei!='09',"));
             Click("btnDWPCgwAllClear");
-            Assert.That(Field("diweiPcgw"), Is.Empty);
-            Assert.That(Colour("btnDWPCgw0"), Is.EqualTo(Ui.Field(page, "b10")));
+            Assert.That(List("diweiPcgw"), Is.Empty);
+            Assert.That(ColorOf("btnDWPCgw0"), Is.EqualTo(Ui.Field(page, "b10")));
 
             Click("btn012PCAllSelect");
-            Assert.That(Field("yierPc").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries), Has.Length.EqualTo(27));
+            Assert.That(List("yierPc").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries), Has.Length.EqualTo(27));
             Click("btn012PCAllClear", "btn012PC112");
-            Assert.That(Field("yierPc"), Is.EqualTo("112,"));
+            Assert.That(List("yierPc"), Is.EqualTo("112,"));
         }
 
         [Test]

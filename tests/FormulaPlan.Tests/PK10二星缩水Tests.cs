@@ -9,46 +9,16 @@ using NUnit.Framework;
 
 namespace FormulaPlan.Tests
 {
-    public class PK10二星缩水Tests
+    public class PK10二星缩水Tests : PageTests<PK10_二星缩水>
     {
-        private Main main;
-        private PK10_二星缩水 page;
-
-        [SetUp]
-        public void OpenPage()
-        {
-            main = Ui.StartMain();
-            page = Ui.OpenPage<PK10_二星缩水>(main, "PK10二星缩水");
-        }
-
-        [TearDown]
-        public void Close()
-        {
-            main.Dispose();
-        }
-
-        private void Click(params string[] names)
-        {
-            foreach (string name in names)
-            {
-                Ui.Click(page, name);
-            }
-        }
-
-        private string Codes => Ui.Find<DSkinTextBox>(page, "txtCodes").Text;
-
-        private string ZhuShu => Ui.Find<DSkinLabel>(page, "labZhuShu").Text;
-
-        private string Field(string name) => (string)Ui.Field(page, name);
-
-        private Color Colour(string button) => Ui.Find<DSkinButton>(page, button).BaseColor;
+        protected override string Title => "PK10二星缩水";
 
         /// <summary>Clicks 生成 and waits for the reply to set the count.</summary>
         private void Generate()
         {
             Ui.Find<DSkinLabel>(page, "labZhuShu").Text = "";
             Click("btnShengCheng");
-            Ui.WaitFor(() => ZhuShu != "");
+            Ui.WaitFor(() => Count != "");
         }
 
         /// <summary>Every ordered pick of two different numbers from 01-10 that passes keep, as the page shows it.</summary>
@@ -77,7 +47,7 @@ namespace FormulaPlan.Tests
             Generate();
 
             Assert.That(Codes, Is.EqualTo(string.Join("\r\n", expected)));
-            Assert.That(ZhuShu, Is.EqualTo(expected.Count.ToString()));
+            Assert.That(Count, Is.EqualTo(expected.Count.ToString()));
         }
 
         [Test]
@@ -86,20 +56,20 @@ namespace FormulaPlan.Tests
             Click("btn5DMZ2", "btnDMZ2JC0", "btnDWPCgwAllSelect", "btnKD4", "btnHW9", "btnDXPCdd", "btnZHPChh",
                 "btnJOPCoo", "btnHZPC11", "btn012pc22");
             Generate();
-            Assert.That(int.Parse(ZhuShu), Is.LessThan(90));
+            Assert.That(int.Parse(Count), Is.LessThan(90));
 
             Click("btnReset");
 
             Assert.That(Codes, Is.Empty);
-            Assert.That(ZhuShu, Is.EqualTo("0"));
-            Assert.That(Colour("btn5DMZ2"), Is.EqualTo(Ui.Field(page, "b5")));
-            Assert.That(Colour("btnDWPCgw0"), Is.EqualTo(Ui.Field(page, "b10")));
-            Assert.That(Colour("btnZHPChh"), Is.EqualTo(Color.White));
+            Assert.That(Count, Is.EqualTo("0"));
+            Assert.That(ColorOf("btn5DMZ2"), Is.EqualTo(Ui.Field(page, "b5")));
+            Assert.That(ColorOf("btnDWPCgw0"), Is.EqualTo(Ui.Field(page, "b10")));
+            Assert.That(ColorOf("btnZHPChh"), Is.EqualTo(Color.White));
             Generate();
-            Assert.That(ZhuShu, Is.EqualTo("90"));
+            Assert.That(Count, Is.EqualTo("90"));
             // The flags are back too: the next click chooses again.
             Click("btnKD4", "btnHZPC11");
-            Assert.That(Field("kdPc") + Field("heZhiPc"), Is.EqualTo("4,11,"));
+            Assert.That(List("kdPc") + List("heZhiPc"), Is.EqualTo("4,11,"));
         }
 
         [Test]
@@ -107,31 +77,31 @@ namespace FormulaPlan.Tests
         {
             Color r = (Color)Ui.Field(page, "r");
             Click("btnHW3", "btnHW7");
-            Assert.That(Field("heWeiPc"), Is.EqualTo("3,7,"));
-            Assert.That(Colour("btnHW3"), Is.EqualTo(r));
+            Assert.That(List("heWeiPc"), Is.EqualTo("3,7,"));
+            Assert.That(ColorOf("btnHW3"), Is.EqualTo(r));
             Click("btnHW3");
-            Assert.That(Field("heWeiPc"), Is.EqualTo("7,"));
-            Assert.That(Colour("btnHW3"), Is.EqualTo(Ui.Field(page, "b3")));
+            Assert.That(List("heWeiPc"), Is.EqualTo("7,"));
+            Assert.That(ColorOf("btnHW3"), Is.EqualTo(Ui.Field(page, "b3")));
 
             Click("btn10DMZ3", "btnDMZ3JC2", "btn10DMZ3");
-            Assert.That(Field("strOutD3") + ";" + Field("damType3"), Is.EqualTo(";2,"));
-            Assert.That(Colour("btn10DMZ3"), Is.EqualTo(Ui.Field(page, "b10")));
+            Assert.That(List("strOutD3") + ";" + List("damType3"), Is.EqualTo(";2,"));
+            Assert.That(ColorOf("btn10DMZ3"), Is.EqualTo(Ui.Field(page, "b10")));
             Click("btn4DMZ3", "btnDMZ3Clear");
-            Assert.That(Field("strOutD3") + Field("damType3"), Is.Empty);
-            Assert.That(Colour("btnDMZ3JC2"), Is.EqualTo(Ui.Field(page, "b2")));
+            Assert.That(List("strOutD3") + List("damType3"), Is.Empty);
+            Assert.That(ColorOf("btnDMZ3JC2"), Is.EqualTo(Ui.Field(page, "b2")));
 
             Click("btnKD2", "btnKDPCAllSelect");
-            Assert.That(Field("kdPc"), Is.EqualTo("1,2,3,4,5,6,7,8,9,"));
+            Assert.That(List("kdPc"), Is.EqualTo("1,2,3,4,5,6,7,8,9,"));
             Click("btnKD2");
-            Assert.That(Field("kdPc"), Is.EqualTo("1,3,4,5,6,7,8,9,"));
+            Assert.That(List("kdPc"), Is.EqualTo("1,3,4,5,6,7,8,9,"));
             Click("btnKDPCAllClear", "btnKD2");
-            Assert.That(Field("kdPc"), Is.EqualTo("2,"));
+            Assert.That(List("kdPc"), Is.EqualTo("2,"));
 
             Click("btnDWPCgwAllSelect", "btnDWPCgw9");
-            Assert.That(Field("diweiPcgw"), Does.StartWith("GeWei!='10',GeWei!='01',").And.EndWith("GeWei!='08',"));
+            Assert.That(List("diweiPcgw"), Does.StartWith("GeWei!='10',GeWei!='01',").And.EndWith("GeWei!='08',"));
             Click("btnDWPCgwAllClear");
-            Assert.That(Field("diweiPcgw"), Is.Empty);
-            Assert.That(Colour("btnDWPCgw9"), Is.EqualTo(Ui.Field(page, "b9")));
+            Assert.That(List("diweiPcgw"), Is.Empty);
+            Assert.That(ColorOf("btnDWPCgw9"), Is.EqualTo(Ui.Field(page, "b9")));
         }
 
         [Test]

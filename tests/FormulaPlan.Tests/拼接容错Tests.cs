@@ -6,23 +6,9 @@ using NUnit.Framework;
 
 namespace FormulaPlan.Tests
 {
-    public class 拼接容错Tests
+    public class 拼接容错Tests : PageTests<时时彩_拼接容错>
     {
-        private Main main;
-        private 时时彩_拼接容错 page;
-
-        [SetUp]
-        public void OpenPage()
-        {
-            main = Ui.StartMain();
-            page = Ui.OpenPage<时时彩_拼接容错>(main, "时时彩拼接容错");
-        }
-
-        [TearDown]
-        public void Close()
-        {
-            main.Dispose();
-        }
+        protected override string Title => "时时彩拼接容错";
 
         /// <summary>Pastes into every box of the tab the projections of the given codes, by its 粘贴 button.</summary>
         private void PasteProjections(int tabIndex, params string[] codes)

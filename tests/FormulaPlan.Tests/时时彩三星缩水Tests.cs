@@ -11,28 +11,11 @@ using NUnit.Framework;
 
 namespace FormulaPlan.Tests
 {
-    public class 时时彩三星缩水Tests
+    public class 时时彩三星缩水Tests : PageTests<时时彩_三星缩水>
     {
+        protected override string Title => "时时彩三星缩水";
+
         private static readonly string[] Toolbar = { "btnShengCheng", "btnCopy", "btnReset", "btnZhuanhunxuan" };
-
-        private Main main;
-        private 时时彩_三星缩水 page;
-
-        [SetUp]
-        public void OpenPage()
-        {
-            main = Ui.StartMain();
-            page = Ui.OpenPage<时时彩_三星缩水>(main, "时时彩三星缩水");
-        }
-
-        [TearDown]
-        public void Close()
-        {
-            main.Dispose();
-        }
-
-        private string Codes => Ui.Find<DSkinTextBox>(page, "txtCodes").Text;
-        private string Count => Ui.Find<DSkinLabel>(page, "labZhuShu").Text;
 
         private void Generate()
         {

@@ -7,51 +7,9 @@ using NUnit.Framework;
 
 namespace FormulaPlan.Tests
 {
-    public class 时时彩五星缩水Tests
+    public class 时时彩五星缩水Tests : PageTests<时时彩_五星缩水>
     {
-        private Main main;
-        private 时时彩_五星缩水 page;
-
-        [SetUp]
-        public void OpenPage()
-        {
-            main = Ui.StartMain();
-            page = Ui.OpenPage<时时彩_五星缩水>(main, "时时彩五星缩水");
-        }
-
-        [TearDown]
-        public void Close()
-        {
-            main.Dispose();
-        }
-
-        private void Click(params string[] names)
-        {
-            foreach (string name in names)
-            {
-                Ui.Click(page, name);
-            }
-        }
-
-        private string List(string field)
-        {
-            return (string)Ui.Field(page, field);
-        }
-
-        private Color ColorOf(string name)
-        {
-            return Ui.Find<DSkinButton>(page, name).BaseColor;
-        }
-
-        private string Codes
-        {
-            get { return Ui.Find<Control>(page, "txtCodes").Text; }
-        }
-
-        private string Count
-        {
-            get { return Ui.Find<Control>(page, "labZhuShu").Text; }
-        }
+        protected override string Title => "时时彩五星缩水";
 
         /// <summary>Clicks 生成 and waits until the count shows the expected value.</summary>
         private void Generate(int expected)

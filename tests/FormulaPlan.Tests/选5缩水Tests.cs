@@ -12,29 +12,11 @@ namespace FormulaPlan.Tests
     /// What the three 11选5 filter pages share: each value button toggles its colour and its list
     /// entry, 全/清 and the 胆码 清 act on their group, and 重置 clears every choice.
     /// </summary>
-    public abstract class 选5缩水Tests<T> where T : Control
+    public abstract class 选5缩水Tests<T> : PageTests<T> where T : Control
     {
         private static readonly string[] Commands = { "btnShengCheng", "btnCopy", "btnReset", "btnXZhuanzuxuan", "btnZhuanzuxuan" };
-        protected Main main;
-        protected T page;
-
-        protected abstract string Title { get; }
-
         /// <summary>The number of picks 生成 gives with no filter chosen.</summary>
         protected abstract int All { get; }
-
-        [SetUp]
-        public void OpenPage()
-        {
-            main = Ui.StartMain();
-            page = Ui.OpenPage<T>(main, Title);
-        }
-
-        [TearDown]
-        public void Close()
-        {
-            main.Dispose();
-        }
 
         private Color Chosen => (Color)Ui.Field(page, "r");
 
@@ -89,7 +71,6 @@ namespace FormulaPlan.Tests
 
         protected string[] Shown => Ui.Find<DSkinTextBox>(page, "txtCodes").Lines.Where(l => l.Length > 0).ToArray();
 
-        protected string Count => Ui.Find<DSkinLabel>(page, "labZhuShu").Text;
 
         [Test]
         public void EachValueTogglesItsColourAndItsEntry()
