@@ -845,6 +845,7 @@ namespace FormulaPlan.Pages
             // and ItemClick and rbSSC_CheckedChanged use the same pair.
             dui.BaseColor = System.Drawing.Color.Red;
             dui.ForeColor = System.Drawing.Color.White;
+            this.labCaiZhongName.Text = dui.Text;
         }
 
         /// <summary>

@@ -1065,6 +1065,7 @@ namespace FormulaPlan.Pages
 
             db.BaseColor = Color.Red;
             db.ForeColor = Color.White;
+            labCaiZhongName.Text = db.Text;
         }
 
         private void FormulaPlan_ControlRemoved(object sender, ControlEventArgs e)

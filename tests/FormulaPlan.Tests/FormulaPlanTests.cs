@@ -108,6 +108,7 @@ namespace FormulaPlan.Tests
             Assert.That(Ui.Find<RadioButton>(page, "rb11X5").Checked, Is.True);
             var chosen = Ui.Find<DSkinListBox>(page, "listboxCaiZhong").Items.Single(i => i.BaseColor == System.Drawing.Color.Red);
             Assert.That(chosen.Text, Is.EqualTo("山东11选5"));
+            Assert.That(Text("labCaiZhongName"), Is.EqualTo("山东11选5"));
             Assert.That(Text("cbPosition"), Is.EqualTo("第一位"));
 
             ServerCongfig.SetConfig("");

@@ -95,6 +95,7 @@ namespace FormulaPlan.Tests
             {
                 var page = Open(main);
                 Assert.That(Item(page, "listboxCaiZhong", "幸运飞艇").BaseColor, Is.EqualTo(System.Drawing.Color.Red));
+                Assert.That(Ui.Find<Control>(page, "labCaiZhongName").Text, Is.EqualTo("幸运飞艇"));
                 Ui.WaitFor(() => GetVarbles.CaiZhongWJJK == "xyft");
             }
         }
