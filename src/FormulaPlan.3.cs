@@ -238,6 +238,9 @@ namespace FormulaPlan.Pages
                                 if (data.state)
                                 {
                                     ReadCode item;
+                                    // A list of its own: with two requests out, both replies
+                                    // would otherwise fill the list the second one made.
+                                    KjCodeList = new List<ReadCode>();
 
                                     // Sorting by expect keeps KjCodeList oldest first, which the
                                     // scoring reads in order.

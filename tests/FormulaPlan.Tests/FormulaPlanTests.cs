@@ -230,6 +230,21 @@ namespace FormulaPlan.Tests
         }
 
         [Test]
+        public void TwoHistoryRepliesInFlightLeaveOneHistory()
+        {
+            Open("cqssc,ssc");
+            var produce = typeof(Pages.FormulaPlan).GetMethod("ProducePlans", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(tb_GSPlan), typeof(List<tb_GongSi>) }, null);
+            // Each request scores a formula of its own, so both replies are seen to have landed.
+            var first = new List<tb_GongSi> { new tb_GongSi() };
+            var second = new List<tb_GongSi> { new tb_GongSi() };
+            produce.Invoke(page, new object[] { Ui.Field(page, "GSPlanItem"), first });
+            produce.Invoke(page, new object[] { Ui.Field(page, "GSPlanItem"), second });
+            Ui.WaitFor(() => first[0].ShowNum == 1 && second[0].ShowNum == 1);
+            var issues = ((List<ReadCode>)Ui.Field(page, "KjCodeList")).Select(d => d.Expect).ToList();
+            Assert.That(issues, Has.Count.EqualTo(100).And.Unique.And.Ordered);
+        }
+
+        [Test]
         public void AnEmptyCatalogueOrNoHistoryLeavesThePageUsable()
         {
             Open("cqssc,ssc");
