@@ -108,6 +108,7 @@ namespace FormulaPlan.Tests
             Assert.That(Ui.Find<RadioButton>(page, "rb11X5").Checked, Is.True);
             var chosen = Ui.Find<DSkinListBox>(page, "listboxCaiZhong").Items.Single(i => i.BaseColor == System.Drawing.Color.Red);
             Assert.That(chosen.Text, Is.EqualTo("山东11选5"));
+            Assert.That(Text("labCaiZhongName"), Is.EqualTo("山东11选5"));
             Assert.That(Text("cbPosition"), Is.EqualTo("第一位"));
 
             ServerCongfig.SetConfig("");
@@ -226,6 +227,21 @@ namespace FormulaPlan.Tests
             Ui.WaitFor(() => Plans().Count == 20 && !Plans().Contains(fifth));
             Assert.That(Chosen(), Is.SameAs(fifth.Tag));
             Assert.That(Plans().Count(b => b.BaseColor == System.Drawing.Color.MistyRose), Is.EqualTo(19));
+        }
+
+        [Test]
+        public void TwoHistoryRepliesInFlightLeaveOneHistory()
+        {
+            Open("cqssc,ssc");
+            var produce = typeof(Pages.FormulaPlan).GetMethod("ProducePlans", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(tb_GSPlan), typeof(List<tb_GongSi>) }, null);
+            // Each request scores a formula of its own, so both replies are seen to have landed.
+            var first = new List<tb_GongSi> { new tb_GongSi() };
+            var second = new List<tb_GongSi> { new tb_GongSi() };
+            produce.Invoke(page, new object[] { Ui.Field(page, "GSPlanItem"), first });
+            produce.Invoke(page, new object[] { Ui.Field(page, "GSPlanItem"), second });
+            Ui.WaitFor(() => first[0].ShowNum == 1 && second[0].ShowNum == 1);
+            var issues = ((List<ReadCode>)Ui.Field(page, "KjCodeList")).Select(d => d.Expect).ToList();
+            Assert.That(issues, Has.Count.EqualTo(100).And.Unique.And.Ordered);
         }
 
         [Test]
