@@ -59,7 +59,7 @@ namespace FormulaPlan.Pages
             // single toggles produce.
             tebiePc = btnTBPCss.Text + ","+
                             btnTBPCxs.Text + ","+
-                            btnTBPCbl.Text + ",2连,3连,4连,5连,"+
+                            btnTBPCbl.Text + "," + btnTBPC2l.Text + "," + btnTBPC3l.Text + "," + btnTBPC4l.Text + "," + btnTBPC5l.Text + ","+
                             btnTBPCaaaaa.Text + ","+
                             btnTBPCaabbc.Text + ","+
                             btnTBPCaabcd.Text + ","+

@@ -142,14 +142,13 @@ namespace ApiServer
         /// 特别排除 shapes. 上山/下山 = strictly rising/falling in position order; 凸型/凹型 = every
         /// inner value above/below both ends; 不连 and k连 = the longest run of consecutive values
         /// (order ignored) is 1 or k; 豹子, 对子号/组三, 两个对子, 三同号, 散号/组六 and the letter
-        /// forms (AABCD...) compare how often each value repeats. "2连" means 二连, "不连、" means 不连.
+        /// forms (AABCD...) compare how often each value repeats. "不连、" means 不连.
         /// An unknown name removes nothing.
         /// </summary>
         private static bool IsShape(string name, int[] c)
         {
             int n = c.Length;
             name = name.Trim().TrimEnd('、');
-            if (name.Length == 2 && name[1] == '连' && "2345".IndexOf(name[0]) >= 0) name = "二三四五"["2345".IndexOf(name[0])] + "连";
             string ones = new string('1', n);
             switch (name)
             {

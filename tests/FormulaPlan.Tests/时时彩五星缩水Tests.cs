@@ -121,6 +121,16 @@ namespace FormulaPlan.Tests
         }
 
         [Test]
+        public void EveryShapeThatAllListsItsButtonTakesOffAgain()
+        {
+            Click("btnTBPCAllSelect", "btnTBPCss", "btnTBPCxs", "btnTBPCbl", "btnTBPC2l", "btnTBPC3l", "btnTBPC4l", "btnTBPC5l",
+                "btnTBPCaaaaa", "btnTBPCaabbc", "btnTBPCaabcd", "btnTBPCaaabb", "btnTBPCaaabc", "btnTBPCaaaab", "btnTBPCabcde");
+            Assert.That(List("tebiePc"), Is.Empty);
+            Fix1234();
+            Generate(10);
+        }
+
+        [Test]
         public void TheSumBoxAloneDecidesTheExcludedSums()
         {
             Fix1234();
