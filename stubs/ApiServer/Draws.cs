@@ -1,8 +1,8 @@
 // Stands for the lottery API server that can't be had: the draw feed. The stand-in draws every
 // lottery itself on a fixed schedule per family. Draw k of a day falls k intervals after local
 // midnight; its issue is yyyyMMdd + k (3 digits), so the draw at midnight is the previous day's
-// last. The numbers come from a hash of (lottery code, issue): the same issue always gives the
-// same numbers.
+// last; a once-a-day draw's issue is yyyy + the day of the year (3 digits) instead. The numbers
+// come from a hash of (lottery code, issue): the same issue always gives the same numbers.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -65,11 +65,12 @@ namespace ApiServer
             return new Draw { Issue = issue, Time = t, Balls = Numbers(code, family, issue) };
         }
 
-        /// <summary>The issue of schedule time t: its day (midnight counts to the day before) and index.</summary>
+        /// <summary>The issue of schedule time t: its day (midnight counts to the day before) and index (once a day: day of the year).</summary>
         public static string IssueAt(Family family, DateTime t)
         {
             DateTime day = t.AddSeconds(-1).Date;
             int k = (int)Math.Round((t - day).TotalSeconds / family.IntervalSeconds);
+            if (family.IntervalSeconds == 86400) return day.ToString("yyyy") + day.DayOfYear.ToString("D3");
             return day.ToString("yyyyMMdd") + k.ToString("D3");
         }
 

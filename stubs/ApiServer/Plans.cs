@@ -101,7 +101,8 @@ namespace ApiServer
                 string shown = string.Join("|", picks.Select(p => string.Join(" ", p.Select(family.Show))));
                 string names = string.Join("", author.Positions.Select(p => family.PositionNames[p]));
                 Func<int, string> issue = i => i < draws.Count ? draws[i].Issue : issueAfter(i - draws.Count + 1);
-                string span = issue(start) + "-" + issue(start + author.Circle - 1).Substring(8) + "期 " + names + "【" + shown + "】";
+                Func<string, string> tail = s => s.Substring(s.Length - 3);
+                string span = issue(start) + "-" + tail(issue(start + author.Circle - 1)) + "期 " + names + "【" + shown + "】";
                 int end = Math.Min(start + author.Circle, draws.Count);
                 int hit = -1;
                 for (int i = start; i < end && hit < 0; i++)
@@ -113,7 +114,7 @@ namespace ApiServer
                 }
                 int closed = hit >= 0 ? hit : end - 1;
                 string drawn = string.Join(",", author.Positions.Select(p => family.Show(draws[closed].Balls[p])));
-                text.Append(span + " 开" + draws[closed].Issue.Substring(8) + "期:" + drawn + " " + (hit >= 0 ? "中" : "挂") + "\r\n");
+                text.Append(span + " 开" + tail(draws[closed].Issue) + "期:" + drawn + " " + (hit >= 0 ? "中" : "挂") + "\r\n");
                 start = closed + 1;
             }
             return new JObject
