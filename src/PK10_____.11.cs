@@ -23,6 +23,7 @@ namespace FormulaPlan.Pages
             // Uses the same four-slot ";" layout as strOutD. Slot n here belongs to slot n of
             // strOutD, so the two strings must keep the same group order.
             damType = damType1.TrimEnd(',') + ";" + damType2.TrimEnd(',') + ";" + damType3.TrimEnd(',') + ";" + damType4.TrimEnd(',');
+            CODE = null;
             txtCodes.Text = "";
 
             // Rebuilt from scratch on every click, so earlier runs leave nothing behind. The
@@ -342,7 +343,8 @@ namespace FormulaPlan.Pages
             yierPc = "";
             #endregion
 
-            // Clears the visible result and count. CODE itself is left unchanged.
+            // Clears the result and count, CODE too, so the format buttons have nothing to redraw.
+            CODE = null;
             labZhuShu.Text = "0";
             txtCodes.Text = "";
 
@@ -744,8 +746,8 @@ namespace FormulaPlan.Pages
         /// <summary>
         /// CheckedChanged fires both on the radio being left and on the one being selected. The
         /// Checked test makes only the newly selected format rewrite the text. CODE is null until
-        /// the first reply that has content, so switching formats before that leaves the box
-        /// unchanged.
+        /// a reply that has content, and again once the result is cleared, so switching formats
+        /// then leaves the box unchanged.
         /// </summary>
         private void rbNotthing_CheckedChanged(object sender, EventArgs e)
         {

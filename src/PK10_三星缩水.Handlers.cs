@@ -4005,6 +4005,7 @@ namespace FormulaPlan.Pages
         {
             strOutD = strOutD1.TrimEnd(',') + ";" + strOutD2.TrimEnd(',') + ";" + strOutD3.TrimEnd(',') + ";" + strOutD4.TrimEnd(',');
             damType = damType1.TrimEnd(',') + ";" + damType2.TrimEnd(',') + ";" + damType3.TrimEnd(',') + ";" + damType4.TrimEnd(',');
+            CODE = null;
             txtCodes.Text = "";
 
             diweiPc = "";
@@ -4106,6 +4107,7 @@ namespace FormulaPlan.Pages
             btnDWPCgwAllClear_Click(sender, e);
             diweiPc = "";
 
+            CODE = null;
             labZhuShu.Text = "0";
             txtCodes.Text = "";
         }

@@ -1650,6 +1650,7 @@ namespace FormulaPlan.Pages
         {
             strOutD = strOutD1.TrimEnd(',') + ";" + strOutD2.TrimEnd(',') + ";" + strOutD3.TrimEnd(',');
             damType = damType1.TrimEnd(',') + ";" + damType2.TrimEnd(',') + ";" + damType3.TrimEnd(',');
+            CODE = null;
             txtCodes.Text = "";
 
             diweiPc = "";
@@ -1746,6 +1747,7 @@ namespace FormulaPlan.Pages
             btnDWPCgwAllClear_Click(sender, e);
             diweiPc = "";
 
+            CODE = null;
             labZhuShu.Text = "0";
             txtCodes.Text = "";
         }

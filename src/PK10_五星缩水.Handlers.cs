@@ -4319,6 +4319,7 @@ namespace FormulaPlan.Pages
             tebiePc = "";
             #endregion
 
+            CODE = null;
             labZhuShu.Text = "0";
             txtCodes.Text = "";
 

@@ -78,8 +78,9 @@ namespace FormulaPlan.Pages
             {
                 daxiaoType = "1";
             }
-            // The box is cleared before the request, so a failed or empty reply leaves no stale
-            // codes showing.
+            // The box and CODE are cleared before the request, so a failed or empty reply leaves
+            // no stale codes showing or for the format buttons to redraw.
+            CODE = null;
             txtCodes.Text = "";
             var client = new RestSharp.RestClient(ServerCongfig.ApiServerURL);
             var request = new RestSharp.RestRequest("/Service/SD11x5SuoShui", RestSharp.Method.POST);
@@ -138,8 +139,7 @@ namespace FormulaPlan.Pages
                 }
                 else
                 {
-                    // A 200 reply with no body counts as zero picks. CODE keeps its previous value
-                    // in this case.
+                    // A 200 reply with no body counts as zero picks.
                     txtCodes.Text = "";
                     labZhuShu.Text = "0";
                 } 
@@ -192,8 +192,8 @@ namespace FormulaPlan.Pages
             btnTBPC3l.BaseColor = b7;
             tebiePc = "";
             labZhuShu.Text = "0";
-            // CODE is not cleared here. The format buttons can still redraw the last result after
-            // a reset.
+            // CODE is cleared too, so the format buttons have nothing to redraw after a reset.
+            CODE = null;
             txtCodes.Text = "";
 
             btn0DMZ1.BaseColor = b10;

@@ -576,8 +576,9 @@ namespace FormulaPlan.Pages
             // damType is built in the same five-group ';' form as strOutD, so the two strings line
             // up group for group.
             damType = damType1.TrimEnd(',') + ";" + damType2.TrimEnd(',') + ";" + damType3.TrimEnd(',') + ";" + damType4.TrimEnd(',') + ";" + damType5.TrimEnd(',')+";";
-            // The output box is cleared before the request, so old results are never left next to
-            // a new count.
+            // The output box and CODE are cleared before the request, so old results are never
+            // left next to a new count or redrawn by the format buttons.
+            CODE = null;
             txtCodes.Text = "";
             # region API
             var client = new RestClient(ServerCongfig.ApiServerURL);

@@ -43,7 +43,8 @@ namespace FormulaPlan.Pages
             this.heZhiPc = "";
             //注数为0
             this.labZhuShu.Text = "0";
-            // Only the displayed text is cleared here; the generated list CODE is left as it is.
+            // CODE is cleared with the text, so the format buttons have nothing to redraw.
+            this.CODE = null;
             this.txtCodes.Text = "";
 
             //第一位重置

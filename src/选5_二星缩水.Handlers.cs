@@ -2435,6 +2435,7 @@ namespace FormulaPlan.Pages
             {
                 daxiaoType = "1";
             }
+            CODE = null;
             txtCodes.Text = "";
             var client = new RestSharp.RestClient(ServerCongfig.ApiServerURL);
             var request = new RestSharp.RestRequest("/Service/SD11x5SuoShui", RestSharp.Method.POST);
@@ -2504,6 +2505,7 @@ namespace FormulaPlan.Pages
 
         private void btnReset_Click(object sender, EventArgs e)
         {
+            CODE = null;
             labZhuShu.Text = "0";
             txtCodes.Text = "";
             btn1DMZ1.BaseColor = b1;
