@@ -133,6 +133,21 @@ namespace FormulaPlan.Tests
             Values.ForEach(Click);
             Assert.That(Values.Where(b => b.BaseColor != Chosen).Select(b => b.Name), Is.Empty);
         }
+
+        [Test]
+        public void AFormatClickAfterResetOrAnEmptyResultLeavesTheBoxEmpty()
+        {
+            Generate();
+            Ui.Click(page, "btnReset");
+            Ui.Find<DSkinRadioButton>(page, "rbComma").PerformClick();
+            Assert.That(Shown, Is.Empty);
+            Generate();
+            Ui.Click(page, "btnKDPCAllSelect");
+            Generate();
+            Assert.That(Count, Is.EqualTo("0"));
+            Ui.Find<DSkinRadioButton>(page, "rbDefault").PerformClick();
+            Assert.That(Shown, Is.Empty);
+        }
     }
 
     public class 选5二星缩水Tests : 选5缩水Tests<FormulaPlan.Pages.选5_二星缩水>
