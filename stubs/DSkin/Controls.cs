@@ -210,8 +210,43 @@ namespace DSkin.Controls
         public Point WaterTextOffset { get; set; }
     }
 
+    /// <summary>
+    /// A rich text box that takes long text in pieces: under Mono, wrapping a line of some hundred
+    /// thousand characters put in at once takes a minute and gigabytes, and so does looking for
+    /// links in it; put in a piece at a time after the last it takes seconds. Not wrapping is no
+    /// cure: once Mono finds the font kerns, it measures each character of a long line from the
+    /// line's start. Text set shows its start, as RichTextBox's does.
+    /// </summary>
     public class DSkinChatRichTextBox : RichTextBox
     {
+        public DSkinChatRichTextBox()
+        {
+            DetectUrls = false;
+        }
+
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                base.Text = "";
+                AppendText(value ?? "");
+                Select(0, 0);
+                ScrollToCaret();
+            }
+        }
+
+        /// <summary>Appends text 4000 characters at a time, not parting a "\r\n".</summary>
+        public new void AppendText(string text)
+        {
+            for (int i = 0, n; i < text.Length; i += n)
+            {
+                n = Math.Min(4000, text.Length - i);
+                n += i + n < text.Length && text[i + n - 1] == '\r' ? 1 : 0;
+                base.AppendText(text.Substring(i, n));
+            }
+        }
+
         public ChatBoxContextMenuMode ContextMenuMode { get; set; }
         public bool PopoutImageWhenDoubleClick { get; set; }
         public Control SelectControl { get; set; }
