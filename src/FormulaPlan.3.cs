@@ -84,8 +84,11 @@ namespace FormulaPlan.Pages
                     else
                     {
                         MessageBox.Show("对不起，您的账号在另一个设备上登录，您被迫下线！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        (Main.MainForm).CloseDwm();
-                        (Main.MainForm).Close();
+                        Invoke(new Action(delegate
+                        {
+                            (Main.MainForm).CloseDwm();
+                            (Main.MainForm).Close();
+                        }));
                         System.Diagnostics.Process.Start(System.Reflection.Assembly.GetExecutingAssembly().Location);
                     }
                 }
@@ -272,8 +275,11 @@ namespace FormulaPlan.Pages
                     else
                     {
                         MessageBox.Show("对不起，您的账号在另一个设备上登录，您被迫下线！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        (Main.MainForm).CloseDwm();
-                        (Main.MainForm).Close();
+                        this.Invoke(new MethodInvoker(() =>
+                        {
+                            (Main.MainForm).CloseDwm();
+                            (Main.MainForm).Close();
+                        }));
                         System.Diagnostics.Process.Start(System.Reflection.Assembly.GetExecutingAssembly().Location);
                     }
                 }
@@ -530,7 +536,7 @@ namespace FormulaPlan.Pages
                 // IndexOf returns -1 and Substring throws, which the catch below reports.
                 this.labzhouqi.Text = planinfo.Substring(planinfo.IndexOf("：") + 1, planinfo.IndexOf("中") - planinfo.IndexOf("：") - 1);
                 this.labzjcs.Text = planinfo.Substring(planinfo.IndexOf("中") + 1, planinfo.IndexOf("次") - planinfo.IndexOf("中") - 1);
-                this.labzjl.Text = planinfo.Substring(planinfo.IndexOf("率：") + 2, planinfo.IndexOf("%") - planinfo.IndexOf("率：") + 1);
+                this.labzjl.Text = planinfo.Substring(planinfo.IndexOf("率：") + 2, planinfo.IndexOf("%") - planinfo.IndexOf("率：") - 1);
                 // Takes the text between "连中：" and the last "最".
                 this.labzdlz.Text = planinfo.Substring(planinfo.IndexOf("连中：") + 3, planinfo.LastIndexOf("最") - planinfo.IndexOf("连中：") - 3);
                 // When the last "：" is the one in "连挂：", this takes everything after it to the end

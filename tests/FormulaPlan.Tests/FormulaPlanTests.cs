@@ -164,7 +164,7 @@ namespace FormulaPlan.Tests
 
             var tally = Regex.Matches(new GSJH().GetResult(plan), @"[\d.]+").Cast<Match>().Select(m => m.Value);
             Assert.That(new[] { "labzhouqi", "labzjcs", "labzjl", "labzdlz", "labzdlg" }.Select(l => Text(l).Trim().TrimEnd('%')), Is.EqualTo(tally));
-            Assert.That(Text("labzjl").Trim(), Does.EndWith("%"));
+            Assert.That(Text("labzjl"), Does.EndWith("%"));
         }
 
         [Test]
