@@ -298,83 +298,89 @@ namespace FormulaPlan.Pages
                 {
                     // Parse only when the transport succeeded and the status code matches the
                     // expected success code.
-                    if (response != null && response.ResponseStatus == StaticConfig.RESTSHARP_STATUS_SUCCESS && response.StatusCode == StaticConfig.RESTSHARP_STATUSCODE_SUCCESS)
+                    try
                     {
-                        JObject obj = (JObject)JsonConvert.DeserializeObject(response.Content);
-                        // The finished flag is set before retdata is parsed.
-                        StaticConfig.isFinishData = true;
+                        if (response != null && response.ResponseStatus == StaticConfig.RESTSHARP_STATUS_SUCCESS && response.StatusCode == StaticConfig.RESTSHARP_STATUSCODE_SUCCESS)
+                        {
+                            JObject obj = (JObject)JsonConvert.DeserializeObject(response.Content);
+                            // The finished flag is set before retdata is parsed.
+                            StaticConfig.isFinishData = true;
                       
-                        // retdata must hold JSON array text, because it is deserialized again and
-                        // cast to JArray.
-                        JArray jArray = (JArray)JsonConvert.DeserializeObject(obj["retdata"].ToString());
+                            // retdata must hold JSON array text, because it is deserialized again and
+                            // cast to JArray.
+                            JArray jArray = (JArray)JsonConvert.DeserializeObject(obj["retdata"].ToString());
 
-                        List<ReadCode> readCodeList = jArray.ToObject<List<ReadCode>>();
-                        if (readCodeList != null && readCodeList.Count > 0)
-                        {
-                            // The first element is treated as the latest draw. Its expect and
-                            // timing drive the labels.
-                            ReadCode model = readCodeList[0];
-
-                            expect = model.Expect;
-
-                            // Minutes and Seconds are TimeSpan components, so hours are dropped
-                            // and both go negative once PK10Time has passed. For a draw 2 min 5 s
-                            // ahead this gives Minute=2 and Second=5, shown as "2:5" with no zero
-                            // padding.
-                            int Minute = (model.PK10Time - DateTime.Now).Minutes;
-                            int Second = (model.PK10Time - DateTime.Now).Seconds;
-
-                            // UI controls are updated through Invoke, since the RestSharp callback
-                            // may run off the UI thread.
-                            this.Invoke(new MethodInvoker(() =>
+                            List<ReadCode> readCodeList = jArray.ToObject<List<ReadCode>>();
+                            if (readCodeList != null && readCodeList.Count > 0)
                             {
-                                dSkinTxtTime.Text = "--";
-                                if (Minute < 1)
+                                // The first element is treated as the latest draw. Its expect and
+                                // timing drive the labels.
+                                ReadCode model = readCodeList[0];
+
+                                expect = model.Expect;
+
+                                // Minutes and Seconds are TimeSpan components, so hours are dropped
+                                // and both go negative once PK10Time has passed. For a draw 2 min 5 s
+                                // ahead this gives Minute=2 and Second=5, shown as "2:5" with no zero
+                                // padding.
+                                int Minute = (model.PK10Time - DateTime.Now).Minutes;
+                                int Second = (model.PK10Time - DateTime.Now).Seconds;
+
+                                // UI controls are updated through Invoke, since the RestSharp callback
+                                // may run off the UI thread.
+                                this.Invoke(new MethodInvoker(() =>
                                 {
-                                    // Under one minute the label shows the server-supplied PK10Sec
-                                    // instead of the locally computed seconds.
-                                    dSkinTxtTime.Text = Minute + ":" + model.PK10Sec;
-                                }
-                                else
+                                    dSkinTxtTime.Text = "--";
+                                    if (Minute < 1)
+                                    {
+                                        // Under one minute the label shows the server-supplied PK10Sec
+                                        // instead of the locally computed seconds.
+                                        dSkinTxtTime.Text = Minute + ":" + model.PK10Sec;
+                                    }
+                                    else
+                                    {
+                                        dSkinTxtTime.Text = Minute + ":" + Second;
+                                    }
+                                }));
+                            }
+
+
+                            IList<ReadCode> ParList = readCodeList.Where(t => t.Expect != LastPlanCodes).ToList();
+                            if (ParList != null && ParList.Count > 0)
+                            {
+                                string tmpParList = "";
+                                string tmpParList2 = "";
+                                foreach (ReadCode p in ParList)
                                 {
-                                    dSkinTxtTime.Text = Minute + ":" + Second;
+                                    tmpParList += p.OpenCode;
+                                    tmpParList2 += p.Expect;
                                 }
-                            }));
-                        }
-
-
-                        IList<ReadCode> ParList = readCodeList.Where(t => t.Expect != LastPlanCodes).ToList();
-                        if (ParList != null && ParList.Count > 0)
-                        {
-                            string tmpParList = "";
-                            string tmpParList2 = "";
-                            foreach (ReadCode p in ParList)
-                            {
-                                tmpParList += p.OpenCode;
-                                tmpParList2 += p.Expect;
+                                // LastPlanCodes becomes all open codes followed by all expects. For
+                                // example, codes "12" and "34" with expects "001" and "002" give
+                                // "1234001002".
+                                if (!LastPlanCodes.Equals(tmpParList + tmpParList2))
+                                {
+                                    LastPlanCodes = tmpParList + tmpParList2;
+                                }
                             }
-                            // LastPlanCodes becomes all open codes followed by all expects. For
-                            // example, codes "12" and "34" with expects "001" and "002" give
-                            // "1234001002".
-                            if (!LastPlanCodes.Equals(tmpParList + tmpParList2))
+
+                            // ff shows the draw and starts the countdown (processCount). GsId is
+                            // refreshed from processCount before the plan items are recoloured.
+                            ff(response);
+                            if (processCount != null)
+                                GsId = processCount.GSID;
+                            for (int i = 0; i < listboxPlans.Items.Count; i++)
                             {
-                                LastPlanCodes = tmpParList + tmpParList2;
+                                DSkin.Controls.DSkinItem item = listboxPlans.Items[i];
+                                // Each list item's Value string is mapped to a formula id, which picks
+                                // that item's colour.
+                                int gsid = tmpGetGongShiID((string)item.Value.ToString());
+                                SetModelcolor(item, gsid);
                             }
                         }
-
-                        // ff shows the draw and starts the countdown (processCount). GsId is
-                        // refreshed from processCount before the plan items are recoloured.
-                        ff(response);
-                        if (processCount != null)
-                            GsId = processCount.GSID;
-                        for (int i = 0; i < listboxPlans.Items.Count; i++)
-                        {
-                            DSkin.Controls.DSkinItem item = listboxPlans.Items[i];
-                            // Each list item's Value string is mapped to a formula id, which picks
-                            // that item's colour.
-                            int gsid = tmpGetGongShiID((string)item.Value.ToString());
-                            SetModelcolor(item, gsid);
-                        }
+                    }
+                    catch (Exception)
+                    {
                     }
 
                     // This runs for failed responses as well as successful ones, so the next
@@ -385,7 +391,7 @@ namespace FormulaPlan.Pages
             catch (Exception ex)
             {
                 // This catch covers only building and sending the request. The response callback
-                // runs later, so exceptions thrown inside it are not caught here.
+                // runs later and catches its own exceptions.
                 MessageBox.Show(CaiZhongType + ex.Message);
             }
 
