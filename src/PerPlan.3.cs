@@ -81,7 +81,7 @@ namespace FormulaPlan.Pages
                     if (response.Content.Contains("数据验证"))
                     {
                         MessageBox.Show("对不起，您的账号在另一个设备上登录，您被迫下线！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        Main.MainForm.CloseDwm(); Main.MainForm.Close();
+                        Main.MainForm.Invoke(new MethodInvoker(() => { Main.MainForm.CloseDwm(); Main.MainForm.Close(); }));
                         Process.Start(Assembly.GetExecutingAssembly().Location);
                     }
                     else
@@ -147,7 +147,7 @@ namespace FormulaPlan.Pages
                     if (response.Content.Contains("数据验证"))
                     {
                         MessageBox.Show("对不起，您的账号在另一个设备上登录，您被迫下线！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        Main.MainForm.CloseDwm(); Main.MainForm.Close();
+                        Main.MainForm.Invoke(new MethodInvoker(() => { Main.MainForm.CloseDwm(); Main.MainForm.Close(); }));
                         Process.Start(Assembly.GetExecutingAssembly().Location);
                     }
                     else
@@ -161,8 +161,8 @@ namespace FormulaPlan.Pages
                                 if (PlanResult != null)
                                 {
                                     // The number strings are replaced only when Text is non-empty.
-                                    // When Text is empty, the box is cleared but the copy buttons
-                                    // keep the earlier strings.
+                                    // When Text is empty, the box and the number strings are
+                                    // cleared.
                                     if (!string.IsNullOrEmpty(PlanResult.Text))
                                     {
                                         txtPlanInfo.Text = PlanResult.Text;
@@ -203,6 +203,9 @@ namespace FormulaPlan.Pages
                                     else
                                     {
                                         txtPlanInfo.Clear();
+                                        strErxing = string.Empty;
+                                        strSanxing = string.Empty;
+                                        strHxxing = string.Empty;
                                     }
                                 }
                                 else

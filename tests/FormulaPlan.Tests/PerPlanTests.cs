@@ -155,6 +155,11 @@ namespace FormulaPlan.Tests
                 Ui.ClickItem(page, "listboxPlans", "前三三星小概率计划");
                 Ui.WaitFor(() => (string)Ui.Field(page, "strSanxing") != "");
                 Assert.That(Copy(page, "dSkinButton2"), Is.EqualTo(((string)Ui.Field(page, "strSanxing")).Replace(" ", "").Replace(",", "\r\n")));
+
+                // A plan with no text leaves nothing to copy.
+                page.GetPlans("none");
+                Ui.WaitFor(() => Plan(page) == "");
+                StringAssert.Contains("没有计划内容可复制！", Ui.MessageFrom(() => Ui.Click(page, "dSkinButton2")));
             }
         }
 
