@@ -89,8 +89,8 @@ namespace FormulaPlan.Pages
 			isUpdate = 0;
 			// isUpdate counts every response that carries plan text, including manual refreshes,
 			// so this loop stops after eight such responses; failed or empty responses never end
-			// it.
-			while (isUpdate <= 7)
+			// it while the form is open.
+			while (isUpdate <= 7 && !IsDisposed)
 			{
 				// The first background fetch comes 25 seconds after start, because the Load
 				// handler has already fetched once.
@@ -108,6 +108,13 @@ namespace FormulaPlan.Pages
 		private void dSkinButton1_Click(object sender, EventArgs e)
 		{
 			Clipboard.Clear();
+			foreach (DSkinRadioButton rb in new DSkinRadioButton[] { rb1, rb2, rb3, rb4 })
+			{
+				if (rb.Checked)
+				{
+					rb_CheckedChanged(rb, EventArgs.Empty);
+				}
+			}
 			Clipboard.SetDataObject(string.IsNullOrEmpty(copycode) ? code : copycode);
 			Invoke(new Action(() =>
 			{
@@ -130,7 +137,7 @@ namespace FormulaPlan.Pages
 			request.RequestFormat = DataFormat.Json;
 			client.ExecuteAsync(request, delegate(IRestResponse response)
 			{
-				if (response.StatusCode == System.Net.HttpStatusCode.OK)
+				if (response.StatusCode == System.Net.HttpStatusCode.OK && IsHandleCreated)
 				{
 					// The RestSharp callback runs off the UI thread, so control updates are
 					// marshalled back here.
