@@ -960,7 +960,6 @@ namespace FormulaPlan.Pages
             this.dSkinGroupBox2.BackColor = System.Drawing.Color.Transparent;
             this.dSkinGroupBox2.BaseColor = System.Drawing.Color.White;
             this.dSkinGroupBox2.BorderColor = System.Drawing.Color.Gray;
-            this.dSkinGroupBox2.Controls.Add(this.btn2DMZ1);
             this.dSkinGroupBox2.Controls.Add(this.btn6DMZ2);
             this.dSkinGroupBox2.Controls.Add(this.btn7DMZ2);
             this.dSkinGroupBox2.Controls.Add(this.btn8DMZ2);
@@ -1033,6 +1032,7 @@ namespace FormulaPlan.Pages
             this.dSkinGroupBox1.BorderColor = System.Drawing.Color.Gray;
             this.dSkinGroupBox1.Controls.Add(this.btn10DMZ1);
             this.dSkinGroupBox1.Controls.Add(this.btn1DMZ1);
+            this.dSkinGroupBox1.Controls.Add(this.btn2DMZ1);
             this.dSkinGroupBox1.Controls.Add(this.btn5DMZ1);
             this.dSkinGroupBox1.Controls.Add(this.btn6DMZ1);
             this.dSkinGroupBox1.Controls.Add(this.btn7DMZ1);
