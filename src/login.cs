@@ -245,7 +245,7 @@ namespace FormulaPlan.Pages
 
             if (IsPhone(hoam))
             {
-                GetYZM(hoam, "1");
+                GetYZM(hoam, "2");
             }
             else
             {
