@@ -9,7 +9,7 @@ namespace FormulaPlan.Pages
         /// <summary>Restores the banner after 复制 (Timer_Tick).</summary>
         private System.Windows.Forms.Timer dispatcherTimer;
 
-        // The controls PK10_____.5.Designer.cs does not declare.
+        // The controls PK10_三星缩水.Designer.Part8.cs does not declare.
         private DSkin.Controls.DSkinGroupBox dSkinGroupBox10;
         private DSkin.Controls.DSkinRadioButton rbComma;
         private DSkin.Controls.DSkinRadioButton rbNotthing;
