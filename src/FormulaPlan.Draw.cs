@@ -14,7 +14,7 @@ namespace FormulaPlan.Pages
 {
     public partial class FormulaPlan : DSkinUserControl
     {
-        private void ff(IRestResponse response)
+        private void GetkaijiangResult(IRestResponse response)
         {
             if (response.StatusCode == HttpStatusCode.OK)
             {
@@ -28,8 +28,7 @@ namespace FormulaPlan.Pages
                     {
                         if (IsHandleCreated)
                         {
-                            List<string> expectinfolist = new List<string>();
-                            expectinfolist = PublicMethods.ShowCode(result.opencode, CaiZhong, result.expect);
+                            List<string> expectinfolist = PublicMethods.ShowCode(result.opencode, CaiZhong, result.expect);
                             // Invoke runs the control updates on the UI thread. It needs a created
                             // handle, hence the check.
                             Invoke(new MethodInvoker(() =>

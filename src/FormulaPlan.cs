@@ -364,9 +364,9 @@ namespace FormulaPlan.Pages
                                 }
                             }
 
-                            // ff shows the draw and starts the countdown (processCount). GsId is
-                            // refreshed from processCount before the plan items are recoloured.
-                            ff(response);
+                            // GetkaijiangResult shows the draw and starts the countdown (processCount). GsId
+                            // is refreshed from processCount before the plan items are recoloured.
+                            GetkaijiangResult(response);
                             if (processCount != null)
                                 GsId = processCount.GSID;
                             for (int i = 0; i < listboxPlans.Items.Count; i++)

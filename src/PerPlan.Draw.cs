@@ -16,7 +16,7 @@ namespace FormulaPlan.Pages
         /// 外接接口 windows. With no next time yet, or a failed reply, it asks again after 3 s while
         /// the page is still polling.
         /// </summary>
-        private void li(IRestResponse response)
+        private void GetkaijiangResult(IRestResponse response)
         {
             if (response.StatusCode == HttpStatusCode.OK)
             {

@@ -221,7 +221,7 @@ namespace FormulaPlan.Pages
                 // ExecuteAsync returns at once and the response arrives later through the
                 // callback, so the catch below only sees errors raised while building or sending
                 // the request.
-                client.ExecuteAsync(request, li);
+                client.ExecuteAsync(request, GetkaijiangResult);
             }
             catch (Exception ex)
             {
