@@ -86,8 +86,8 @@ namespace FormulaPlan.Pages
                         MessageBox.Show("对不起，您的账号在另一个设备上登录，您被迫下线！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         Invoke(new Action(delegate
                         {
-                            (Main.MainForm).CloseDwm();
-                            (Main.MainForm).Close();
+                            Main.MainForm.CloseDwm();
+                            Main.MainForm.Close();
                         }));
                         System.Diagnostics.Process.Start(System.Reflection.Assembly.GetExecutingAssembly().Location);
                     }
@@ -122,7 +122,7 @@ namespace FormulaPlan.Pages
             if (cbPosition.SelectedIndex != -1)
             {
                 cbZhu.Items.Clear();
-                var zhu = GSPlanList.Where(o => o.PlayType.Equals(CaiZhong) && o.PlayWay.Equals(cbPlayWay.Text) && o.Position.Equals(cbPosition.Text)).OrderBy(r => r.Zhu).Select(z => z.Zhu).Distinct().ToList().ToList();
+                var zhu = GSPlanList.Where(o => o.PlayType.Equals(CaiZhong) && o.PlayWay.Equals(cbPlayWay.Text) && o.Position.Equals(cbPosition.Text)).OrderBy(r => r.Zhu).Select(z => z.Zhu).Distinct().ToList();
                 string str = string.Empty;
                 foreach (var item in zhu)
                 {
@@ -157,8 +157,7 @@ namespace FormulaPlan.Pages
             cbCircle.Items.Clear();
             if (cbZhu.SelectedIndex != -1)
             {
-                string strZhu = string.Empty;
-                strZhu = SetZhuShu(cbZhu.Text);
+                string strZhu = SetZhuShu(cbZhu.Text);
                 var qis = GSPlanList.Where(o => o.PlayType.Equals(CaiZhong) && o.PlayWay.Equals(cbPlayWay.Text) && o.Position.Equals(cbPosition.Text) && o.Zhu.Equals(strZhu)).OrderBy(r => r.Circle).Select(a => a.Circle).Distinct().ToList();
                 foreach (var item in qis)
                 {
@@ -182,13 +181,10 @@ namespace FormulaPlan.Pages
                 // A negative id makes ProducePlans select the highest-rated button instead of
                 // keeping the formula chosen before the cycle change.
                 GsId = -999;
-                string strZhu = string.Empty;
-
-                strZhu = SetZhuShu(cbZhu.Text);
+                string strZhu = SetZhuShu(cbZhu.Text);
                 // Strips the "期" suffix to get the cycle number. Text that is not numeric makes
                 // Convert throw.
                 int? QiShu = Convert.ToInt32(cbCircle.Text.Replace("期", ""));
-                GSPlanItem = new tb_GSPlan();
                 GSPlanItem = GSPlanList.Find(o => o.PlayType.Equals(CaiZhong) && o.PlayWay.Equals(cbPlayWay.Text) && o.Position.Equals(cbPosition.Text) && o.Zhu.Equals(strZhu) && o.Circle == QiShu);
                 // The first selection fetches draw history and then scores. Later selections reuse
                 // KjCodeList and only re-score the formulas.
@@ -277,8 +273,8 @@ namespace FormulaPlan.Pages
                         MessageBox.Show("对不起，您的账号在另一个设备上登录，您被迫下线！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         this.Invoke(new MethodInvoker(() =>
                         {
-                            (Main.MainForm).CloseDwm();
-                            (Main.MainForm).Close();
+                            Main.MainForm.CloseDwm();
+                            Main.MainForm.Close();
                         }));
                         System.Diagnostics.Process.Start(System.Reflection.Assembly.GetExecutingAssembly().Location);
                     }
@@ -409,7 +405,6 @@ namespace FormulaPlan.Pages
                             uu.ForeColor = Color.Red;
                         }
                     }
-                    GongSiItem = new tb_GongSi();
                     GongSiItem = button.Tag as tb_GongSi;
                     GsId = GongSiItem.Id;
                     UpdateText(GongSiItem, GSPlanItem, KjCodeList);
@@ -529,7 +524,6 @@ namespace FormulaPlan.Pages
         {
             try
             {
-                PlanInfoTxt = string.Empty;
                 PlanInfoTxt = planinfo;
                 // Each label takes the text between fixed markers of the result string. This one
                 // takes the text between the first "：" and the first "中". If a marker is missing,

@@ -374,7 +374,7 @@ namespace FormulaPlan.Pages
                                 DSkin.Controls.DSkinItem item = listboxPlans.Items[i];
                                 // Each list item's Value string is mapped to a formula id, which picks
                                 // that item's colour.
-                                int gsid = tmpGetGongShiID((string)item.Value.ToString());
+                                int gsid = tmpGetGongShiID(item.Value.ToString());
                                 SetModelcolor(item, gsid);
                             }
                         }
