@@ -19,9 +19,8 @@ namespace FormulaPlan.Pages
             if (response.StatusCode == HttpStatusCode.OK)
             {
                 KJmodel result = JsonHelper.JsonDeserialize<KJmodel>(response.Content);
-                // nextTime is in seconds and a tick is 100 ns, so 90 becomes 900,000,000 ticks,
-                // which is 1 min 30 s.
-                var ts = new TimeSpan(result.nextTime * 10000000);
+                // nextTime is in seconds: 90 is 1 min 30 s.
+                var ts = new TimeSpan(result.nextTime * TimeSpan.TicksPerSecond);
                 if (isUpdat)
                 {
                     if (result.state != -1 && result.nextTime > 0)

@@ -18,9 +18,8 @@ namespace FormulaPlan.Pages
             if (response.StatusCode == HttpStatusCode.OK)
             {
                 KJmodel result = JsonHelper.JsonDeserialize<KJmodel>(response.Content);
-                // nextTime is in seconds and a tick is 100 ns, so it is multiplied by 10,000,000;
-                // 90 gives 1 min 30 s.
-                TimeSpan ts =new TimeSpan(result.nextTime * 10000000L);
+                // nextTime is in seconds: 90 is 1 min 30 s.
+                TimeSpan ts =new TimeSpan(result.nextTime * TimeSpan.TicksPerSecond);
                 if (isUpdat)
                 {
                     if (result.state != -1 && result.nextTime > 0) //判断开奖结果是否有效

@@ -21,7 +21,7 @@ namespace FormulaPlan.Pages
             if (response.StatusCode == HttpStatusCode.OK)
             {
                 KJmodel result = JsonHelper.JsonDeserialize<KJmodel>(response.Content);
-                var ts = new TimeSpan(result.nextTime * 10000000);
+                var ts = new TimeSpan(result.nextTime * TimeSpan.TicksPerSecond);
                 if (result.state != -1 && result.nextTime > 0)
                 {
                     if (IsHandleCreated)
