@@ -1656,8 +1656,8 @@ namespace FormulaPlan.Pages
             this.Margin = new System.Windows.Forms.Padding(0);
             this.Name = "PerPlan";
             this.Size = new System.Drawing.Size(1571, 762);
-            this.Load += new System.EventHandler(this.FormulaPlan_Load);
-            this.ControlRemoved += new System.Windows.Forms.ControlEventHandler(this.FormulaPlan_ControlRemoved);
+            this.Load += new System.EventHandler(this.PerPlan_Load);
+            this.ControlRemoved += new System.Windows.Forms.ControlEventHandler(this.PerPlan_ControlRemoved);
             ((System.ComponentModel.ISupportInitialize)(this.listboxCaiZhong)).EndInit();
             this.dSkinPanel3.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.listboxPlans)).EndInit();

@@ -611,7 +611,7 @@ namespace FormulaPlan.Pages
             {
                 #region 11x5
                 // This branch is reached only when cztype is "11x5 " with its trailing space. The
-                // radio tag passed in and the case in FormulaPlan_Load use the same text. "11x5"
+                // radio tag passed in and the case in PerPlan_Load use the same text. "11x5"
                 // without the space is not caught here and falls through to the 快3 branch.
                 if (codelist.Count == 0)
                 {
@@ -1011,7 +1011,7 @@ namespace FormulaPlan.Pages
             #endregion
         }
 
-        private void FormulaPlan_Load(object sender, EventArgs e)
+        private void PerPlan_Load(object sender, EventArgs e)
         {
             // db stays null until an item is chosen, and both branches below must set it before
             // the highlight at the end.
@@ -1068,7 +1068,7 @@ namespace FormulaPlan.Pages
             labCaiZhongName.Text = db.Text;
         }
 
-        private void FormulaPlan_ControlRemoved(object sender, ControlEventArgs e)
+        private void PerPlan_ControlRemoved(object sender, ControlEventArgs e)
         {
             //添加对象必须是该方法的两个参数
             //第一个对象：Control（具体指容器内，被移除控件所在的容器对象）
@@ -1185,7 +1185,7 @@ namespace FormulaPlan.Pages
         {
             // The tag gets a space and the count appended. With cou null, Nullable ToString gives
             // an empty string, so the tag always ends in one space. Example: tag "X,ssc" with no
-            // count gives "X,ssc ", and with count 3 gives "X,ssc 3". FormulaPlan_Load matches
+            // count gives "X,ssc ", and with count 3 gives "X,ssc 3". PerPlan_Load matches
             // strApp against this full text, and the list click saves it, so a change here must be
             // matched in both places.
             DuiButton btn = new DuiButton() {
