@@ -108,12 +108,11 @@ namespace FormulaPlan.Pages
 		private void dSkinButton1_Click(object sender, EventArgs e)
 		{
 			Clipboard.Clear();
+			// The chosen format is applied again, as the numbers may have changed since it was chosen;
+			// rb_CheckedChanged passes over the radios that are not checked.
 			foreach (DSkinRadioButton rb in new DSkinRadioButton[] { rb1, rb2, rb3, rb4 })
 			{
-				if (rb.Checked)
-				{
-					rb_CheckedChanged(rb, EventArgs.Empty);
-				}
+				rb_CheckedChanged(rb, EventArgs.Empty);
 			}
 			Clipboard.SetDataObject(string.IsNullOrEmpty(copycode) ? code : copycode);
 			Invoke(new Action(() =>
